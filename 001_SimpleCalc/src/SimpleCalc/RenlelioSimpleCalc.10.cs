@@ -8,7 +8,6 @@ using SydeTor;
 using KoordSystem;
 using ParserInfoEdit;
 using Mandelbrot;
-using SimpleCalc.Enums;
 
 namespace SimpleCalc
 {

@@ -90,11 +90,6 @@ public partial class RenlelioSimpleCalc : Form
 				tbAGBColor.Text = c.ToString();
 			}
 		}
-		private void RenlelioSimpleCalc_Resize(object sender, EventArgs e)
-		{
-            LantelixKeyboard.Minimize(this.WindowState == FormWindowState.Minimized);
-		}
-		
 		private void stoppuhrToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Stoppuhr.frmGIAStopWatch stopWatch = new Stoppuhr.frmGIAStopWatch();

@@ -7,7 +7,6 @@ using SydeTor;
 using KoordSystem;
 using ParserInfoEdit;
 using Mandelbrot;
-using SimpleCalc.Enums;
 
 namespace SimpleCalc
 {

@@ -8,7 +8,6 @@ using SydeTor;
 using KoordSystem;
 using ParserInfoEdit;
 using Mandelbrot;
-using SimpleCalc.Enums;
 
 namespace SimpleCalc
 {
@@ -46,6 +45,7 @@ namespace SimpleCalc
 		private void RenlelioSimpleCalc_Resize(object sender, EventArgs e)
 		{
 			this.tmrAnzeige.Interval = 1500;
+            LantelixKeyboard.Minimize(this.WindowState == FormWindowState.Minimized);
 		}
 		#endregion
 

@@ -7,7 +7,7 @@ using SydeTor;
 using KoordSystem;
 using ParserInfoEdit;
 using Mandelbrot;
-using SimpleCalc.Enums;
+using Punkt = KoordSystem.Punkt;
 
 namespace SimpleCalc
 {

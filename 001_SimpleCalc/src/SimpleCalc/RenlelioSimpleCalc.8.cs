@@ -6,7 +6,6 @@ using SydeTor;
 using KoordSystem;
 using ParserInfoEdit;
 using Mandelbrot;
-using SimpleCalc.Enums;
 
 namespace SimpleCalc
 {

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using ParserLib;
+using SydeTor;
 using RenteDor;
 using StatistikChartLib;
 using KoordSystem;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using ParserLib;
-using KoordSystemLib;
-using GiaShapeLib;
+using SydeTor;
+using KoordSystem;
+using AlsaTor;
 using BinaryClockControl;
 using RenteDor;
 

@@ -4,7 +4,7 @@ namespace SimpleCalc.Properties {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerat" +
         "or", "12.0.0.0")]
-    [global::System.Configuration.SettingsProviderAttribute("System.Configuration.LocalFileSettingsProvider", "System.Configuration.LocalFileSettingsProvider, System, Version=4.0.0.0, Culture=ne" +
+    [global::System.Configuration.SettingsProviderAttribute("System.Configuration.LocalFileSettingsProvider, System, Version=4.0.0.0, Culture=ne" +
         "utral, PublicKeyToken=b77a5c561934e089, processorArchitecture=MSIL")]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
