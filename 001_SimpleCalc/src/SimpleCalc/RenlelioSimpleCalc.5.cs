@@ -52,10 +52,10 @@ namespace SimpleCalc
 		#region draw functions
 		private void btnZoomOut_Click(object sender, EventArgs e)
 		{
-			// A factor of 0.5 is used for zoom out and 2.0 for zoom in, so the factor scales
-			// magnification, not range width.
-			this.koordinateSystem1.XRange = this.koordinateSystem1.XRange.ScaleNewRange(0.5);
-			this.koordinateSystem1.YRange = this.koordinateSystem1.YRange.ScaleNewRange(0.5);
+			// ScaleNewRange scales the range width: 2.0 shows twice the range (zoom out), 0.5 half
+			// of it (zoom in).
+			this.koordinateSystem1.XRange = this.koordinateSystem1.XRange.ScaleNewRange(2.0);
+			this.koordinateSystem1.YRange = this.koordinateSystem1.YRange.ScaleNewRange(2.0);
 			this.koordinateSystem1.Refresh();
 			// Writes the new limits back into the range text boxes.
 			this.OnRangeChaged(this.koordinateSystem1);
@@ -63,8 +63,8 @@ namespace SimpleCalc
 
 		private void btnZoomIn_Click(object sender, EventArgs e)
 		{
-			this.koordinateSystem1.XRange = this.koordinateSystem1.XRange.ScaleNewRange(2.0);
-			this.koordinateSystem1.YRange = this.koordinateSystem1.YRange.ScaleNewRange(2.0);
+			this.koordinateSystem1.XRange = this.koordinateSystem1.XRange.ScaleNewRange(0.5);
+			this.koordinateSystem1.YRange = this.koordinateSystem1.YRange.ScaleNewRange(0.5);
 			this.koordinateSystem1.Refresh();
 			this.OnRangeChaged(this.koordinateSystem1);
 		}
