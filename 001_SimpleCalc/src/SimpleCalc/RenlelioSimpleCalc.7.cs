@@ -181,13 +181,13 @@ namespace SimpleCalc
 		private string OnlyPath(string iPath)
 		{
 			bool found = false;
-			// Cuts at the last backslash left of the last dot, e.g. "C:\a\b.exe" gives "C:\a";
-			// without a dot only a trailing backslash is removed.
+			// Cuts at the last backslash (or slash, as Mono writes paths) left of the last dot, e.g.
+			// "C:\a\b.exe" gives "C:\a"; without a dot only a trailing backslash is removed.
 			for (int i = iPath.Length - 1; i >= 0; i--)
 			{
 				if (found)
 				{
-					if (iPath[i] == '\\') return iPath.Remove(i);
+					if (iPath[i] == '\\' || iPath[i] == '/') return iPath.Remove(i);
 				}
 				else found = iPath[i] == '.';
 			}
