@@ -64,7 +64,7 @@ namespace SevenSegment
         {
             // The raster has to follow the new size before repainting, or the segments are drawn
             // at the old scale.
-            m7Segment.Resize();
+            if (m7Segment != null) m7Segment.Resize();
             Refresh();
         }
         /// <summary>

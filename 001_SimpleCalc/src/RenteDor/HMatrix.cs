@@ -77,7 +77,7 @@ namespace RenteDor
                     if (c == ' ') continue;
                     if (IsNuber(c))
                     {
-                        if (c == '.') accu += ',';
+                        if (c == '.') accu += System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                         else accu += c;
                         continue;
                     }
