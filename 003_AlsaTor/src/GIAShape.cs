@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace AlsaTor
 {
-    public enum BRADENOLineOrientation
+    public enum GIALineOrientation
     {
         Vertical, 
         Horizontal,
@@ -14,14 +14,14 @@ namespace AlsaTor
         DiagonalCross, 
         HorizontalCross
     }
-    public enum BRADENOObjectOrientation
+    public enum GIAObjectOrientation
     {
         Top,
         Right,
-        Bottom,
+        Down,
         Left
     }
-    public enum DrataNorStyle
+    public enum GIAShapeStyle
     {
         Line, 
         Cycle, 
@@ -42,13 +42,13 @@ namespace AlsaTor
     }
     
 
-    public partial class DrataNor : UserControl
+    public partial class GIAShape : UserControl
     {
         /// <summary>
         /// Converts degrees to radians, equal to π/180.
         /// </summary>
         private readonly double DegRadFakt = 0.017453292519943278;
-        private DrataNorStyle mStyle = DrataNorStyle.Cycle;
+        private GIAShapeStyle mStyle = GIAShapeStyle.Cycle;
         private bool mFilled = true;
         private Color mBrushColor = Color.White;
         private Color mLineColor = Color.Black;
@@ -60,8 +60,8 @@ namespace AlsaTor
         /// client area.
         /// </summary>
         private int mLineWidthHalf = 0;
-        private BRADENOLineOrientation mLineOrientation = BRADENOLineOrientation.Horizontal;
-        private BRADENOObjectOrientation mObjectOrientation = BRADENOObjectOrientation.Top;
+        private GIALineOrientation mLineOrientation = GIALineOrientation.Horizontal;
+        private GIAObjectOrientation mObjectOrientation = GIAObjectOrientation.Top;
         private float mAngle = 0;
         private Point[] mPoints;
         private Rectangle mBox;
@@ -69,13 +69,13 @@ namespace AlsaTor
         private Pen mPen;
         private float mPieStartAngle = 0;
         private float mPieSweepAngle = 270;
-        public DrataNor()
+        public GIAShape()
         {
             InitializeComponent();
             DoubleBuffered = true;
             SetPenAndBrusch();
         }
-        public DrataNorStyle Style
+        public GIAShapeStyle Style
         {
             get => mStyle;
             set
@@ -84,7 +84,7 @@ namespace AlsaTor
                 // Only the triangle has a point array: three corners plus the first corner
                 // repeated to close the outline. Every other style clears the array, and SetPoints
                 // returns early when it is null.
-                if (mStyle == DrataNorStyle.Trinangle) mPoints = new Point[4];
+                if (mStyle == GIAShapeStyle.Trinangle) mPoints = new Point[4];
                 else mPoints = null;
                 ResizeBoxAndPoints();
                 Refresh();
@@ -118,12 +118,12 @@ namespace AlsaTor
             // the new inset.
             set { mLineWidth = value; mLineWidthHalf = (int)Math.Ceiling(mLineWidth / 2.0); SetPenAndBrusch(); }
         }
-        public BRADENOLineOrientation LineOrientation
+        public GIALineOrientation LineOrientation
         {
             get => mLineOrientation;
             set { mLineOrientation = value; Refresh(); }
         }
-        public BRADENOObjectOrientation ObjectOrientation
+        public GIAObjectOrientation ObjectOrientation
         {
             get => mObjectOrientation;
             set { mObjectOrientation = value; ResizeBoxAndPoints(); Refresh(); }
@@ -152,7 +152,7 @@ namespace AlsaTor
             // The geometry is recomputed here because the insets depend on the line width. The
             // method is called with null arguments, so the resize handler must not use its
             // parameters.
-            DrataNor_Resize(null, null);
+            GIAShape_Resize(null, null);
             Refresh();
         }
 
@@ -201,7 +201,7 @@ namespace AlsaTor
                 return;
             switch (ObjectOrientation)
             {
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     mPoints[0] = new Point(HalfWidth, mLineWidthHalf);
                     // The bottom corners use Bottom - 1 because Bottom is one pixel past the last
                     // visible row.
@@ -209,19 +209,19 @@ namespace AlsaTor
                     mPoints[2] = new Point(mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(HalfWidth, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     mPoints[0] = new Point(mLineWidthHalf, mLineWidthHalf);
                     mPoints[1] = new Point(ClientRectangle.Width - mLineWidthHalf, HalfHeight);
                     mPoints[2] = new Point(mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(mLineWidthHalf, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     mPoints[0] = new Point(mLineWidthHalf, mLineWidthHalf);
                     mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, mLineWidthHalf);
                     mPoints[2] = new Point(HalfWidth, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(mLineWidthHalf, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     mPoints[0] = new Point(mLineWidthHalf, HalfHeight);
                     mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, mLineWidthHalf);
                     mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
@@ -233,7 +233,7 @@ namespace AlsaTor
         {
             switch (mObjectOrientation)
             {
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     // The box has twice the client height and starts one client height above the
                     // top. Only its lower half is visible, so the control shows the bottom half of
                     // an ellipse. For example, a height of 100 gives Y = -100 and a box height of
@@ -244,7 +244,7 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1,
                         ClientRectangle.Height * 2 - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     // The box has twice the client width and is shifted one client width to the
                     // left, so only its right half shows inside the control.
                     mBox = new Rectangle(
@@ -253,7 +253,7 @@ namespace AlsaTor
                         ClientRectangle.Width * 2 - mLineWidth - 1,
                         ClientRectangle.Height - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     // The box has double height but is not shifted. Only its upper half falls
                     // inside the control and the rest is clipped.
                     mBox = new Rectangle(
@@ -262,7 +262,7 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1,
                         ClientRectangle.Height * 2 - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     mBox = new Rectangle(
                         ClientRectangle.Left + mLineWidthHalf,
                         ClientRectangle.Top + mLineWidthHalf,
@@ -275,9 +275,9 @@ namespace AlsaTor
         {
             switch (Style)
             {
-                case DrataNorStyle.Cycle:
-                case DrataNorStyle.Rectangle:
-                case DrataNorStyle.Pie:
+                case GIAShapeStyle.Cycle:
+                case GIAShapeStyle.Rectangle:
+                case GIAShapeStyle.Pie:
                     // The outline of the box is inset by half the pen width on each side. The
                     // extra -1 is needed because DrawRectangle and DrawEllipse cover width + 1
                     // pixels.
@@ -287,10 +287,10 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1, 
                         ClientRectangle.Height - mLineWidth - 1);
                     break;
-                case DrataNorStyle.HalfCycle:
+                case GIAShapeStyle.HalfCycle:
                     ResizeHalfCycleBox();
                     break;
-                case DrataNorStyle.Trinangle:
+                case GIAShapeStyle.Trinangle:
                     SetPoints();
                     break;
             }
@@ -303,17 +303,17 @@ namespace AlsaTor
         {
             switch (mLineOrientation)
             {
-                case BRADENOLineOrientation.Horizontal:
+                case GIALineOrientation.Horizontal:
                     iGr.DrawLine(mPen, 0, HalfHeight, ClientRectangle.Width, HalfHeight);
                     break;
-                case BRADENOLineOrientation.Vertical:
+                case GIALineOrientation.Vertical:
                     iGr.DrawLine(mPen, HalfWidth, 0, HalfWidth, ClientRectangle.Height);
                     break;
-                case BRADENOLineOrientation.HorizontalCross:
+                case GIALineOrientation.HorizontalCross:
                     iGr.DrawLine(mPen, 0, HalfHeight, ClientRectangle.Width, HalfHeight);
                     iGr.DrawLine(mPen, HalfWidth, 0, HalfWidth, ClientRectangle.Height);
                     break;
-                case BRADENOLineOrientation.DiagonalRaise:
+                case GIALineOrientation.DiagonalRaise:
                     // The diagonal ends are inset by half the pen width so that the line caps are
                     // not clipped at the corners.
                     iGr.DrawLine(mPen, 
@@ -322,14 +322,14 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidthHalf, 
                         mLineWidthHalf);
                     break;
-                case BRADENOLineOrientation.DiagonalFall:
+                case GIALineOrientation.DiagonalFall:
                     iGr.DrawLine(mPen, 
                         mLineWidthHalf, 
                         mLineWidthHalf, 
                         ClientRectangle.Width - mLineWidthHalf, 
                         ClientRectangle.Height - mLineWidthHalf);
                     break;
-                case BRADENOLineOrientation.DiagonalCross:
+                case GIALineOrientation.DiagonalCross:
                     iGr.DrawLine(mPen, 
                         mLineWidthHalf, 
                         ClientRectangle.Height - mLineWidthHalf, 
@@ -370,7 +370,7 @@ namespace AlsaTor
             int wKorrektur;
             switch (mObjectOrientation)
             {
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     // The flat edge lies at the top of the control. For odd line widths the line
                     // moves up by one pixel, because the rounded-up half width would otherwise
                     // push it below the clipped rim of the ellipse. For example, width 3 gives a
@@ -378,14 +378,14 @@ namespace AlsaTor
                     wKorrektur= (mLineWidth & 1) == 0 ? mLineWidthHalf : mLineWidthHalf - 1;
                     iGr.DrawLine(mPen,1, wKorrektur, ClientRectangle.Width-mLineWidthHalf, wKorrektur);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     wKorrektur = (mLineWidth & 1) == 0 ? mLineWidthHalf : mLineWidthHalf - 1;
                     iGr.DrawLine(mPen,wKorrektur,  1,wKorrektur, ClientRectangle.Height-1);
                     break;
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     iGr.DrawLine(mPen, 1, ClientRectangle.Height - mLineWidthHalf, ClientRectangle.Width, ClientRectangle.Height - mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     iGr.DrawLine(mPen, ClientRectangle.Width - mLineWidthHalf, 1, ClientRectangle.Width - mLineWidthHalf, ClientRectangle.Height - 1);
                     break;
             }
@@ -410,31 +410,31 @@ namespace AlsaTor
             SetAngel(iGr);
             switch (Style)
             {
-                case DrataNorStyle.Line:
+                case GIAShapeStyle.Line:
                     DrawLine(iGr);
                     break;
-                case DrataNorStyle.Cycle:
+                case GIAShapeStyle.Cycle:
                     DrawCycle(iGr);
                     break;
-                case DrataNorStyle.Pie:
+                case GIAShapeStyle.Pie:
                     DrawPie(iGr);
                     break;
-                case DrataNorStyle.Rectangle:
+                case GIAShapeStyle.Rectangle:
                     DrawRectangel(iGr);
                     break;
-                case DrataNorStyle.HalfCycle:
+                case GIAShapeStyle.HalfCycle:
                     DrawHalfCycle(iGr);
                     break;
-                case DrataNorStyle.Trinangle:
+                case GIAShapeStyle.Trinangle:
                     DrawTriangle(iGr);
                     break;
             }
         }
-        private void DrataNor_Paint(object sender, PaintEventArgs e)
+        private void GIAShape_Paint(object sender, PaintEventArgs e)
         {
             Draw(e.Graphics);
         }
-        private void DrataNor_Resize(object sender, EventArgs e)
+        private void GIAShape_Resize(object sender, EventArgs e)
         {
             ResizeBoxAndPoints();
         }

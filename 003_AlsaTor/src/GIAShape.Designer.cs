@@ -5,7 +5,7 @@
 
 namespace AlsaTor
 {
-    public partial class DrataNor
+    public partial class GIAShape
     {
         /// <summary> 
         /// Erforderliche Designervariable.
@@ -35,14 +35,14 @@ namespace AlsaTor
         {
             SuspendLayout();
             // 
-            // DrataNor
+            // GIAShape
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            Name = "DrataNor";
+            Name = "GIAShape";
             Size = new Size(100, 100);
-            Paint += DrataNor_Paint;
-            Resize += DrataNor_Resize;
+            Paint += GIAShape_Paint;
+            Resize += GIAShape_Resize;
             ResumeLayout(false);
         }
 
