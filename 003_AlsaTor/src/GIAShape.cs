@@ -28,7 +28,10 @@ namespace AlsaTor
         Rectangle, 
         HalfCycle, 
         Trinangle,
-        Pie 
+        Pie,
+        BoldLine,
+        Polygon5,
+        Polygon6
     }
     public class Mathe
     {
@@ -81,10 +84,14 @@ namespace AlsaTor
             set
             {
                 mStyle = value;
-                // Only the triangle has a point array: three corners plus the first corner
-                // repeated to close the outline. Every other style clears the array, and SetPoints
-                // returns early when it is null.
+                // The triangle and the polygons have a point array: their corners plus the first
+                // corner repeated to close the outline. The bold line has its two ends and its
+                // bend. Every other style clears the array, and SetPoints returns early when it is
+                // null.
                 if (mStyle == GIAShapeStyle.Trinangle) mPoints = new Point[4];
+                else if (mStyle == GIAShapeStyle.BoldLine) mPoints = new Point[3];
+                else if (mStyle == GIAShapeStyle.Polygon5) mPoints = new Point[6];
+                else if (mStyle == GIAShapeStyle.Polygon6) mPoints = new Point[7];
                 else mPoints = null;
                 ResizeBoxAndPoints();
                 Refresh();
@@ -293,7 +300,87 @@ namespace AlsaTor
                 case GIAShapeStyle.Trinangle:
                     SetPoints();
                     break;
+                case GIAShapeStyle.BoldLine:
+                    SetBoldLinePoints();
+                    break;
+                case GIAShapeStyle.Polygon5:
+                case GIAShapeStyle.Polygon6:
+                    SetPolygonPoints();
+                    break;
             }
+        }
+        /// <summary>
+        /// The bold line runs from the middle of the side opposite ObjectOrientation to the two
+        /// corners on the ObjectOrientation side, which it leaves open: two shapes that face each
+        /// other, such as Right beside Left, join into one outline without a seam. The ends on the
+        /// open side reach the edge; every other point is inset by half the pen width.
+        /// </summary>
+        private void SetBoldLinePoints()
+        {
+            if (mPoints == null)
+                return;
+            int wUnten = ClientRectangle.Bottom - mLineWidthHalf - 1;
+            switch (mObjectOrientation)
+            {
+                case GIAObjectOrientation.Top:
+                    mPoints[0] = new Point(mLineWidthHalf, 0);
+                    mPoints[1] = new Point(HalfWidth, wUnten);
+                    mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, 0);
+                    break;
+                case GIAObjectOrientation.Right:
+                    mPoints[0] = new Point(ClientRectangle.Right, mLineWidthHalf);
+                    mPoints[1] = new Point(mLineWidthHalf, HalfHeight);
+                    mPoints[2] = new Point(ClientRectangle.Right, wUnten);
+                    break;
+                case GIAObjectOrientation.Down:
+                    mPoints[0] = new Point(mLineWidthHalf, ClientRectangle.Bottom);
+                    mPoints[1] = new Point(HalfWidth, mLineWidthHalf);
+                    mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, ClientRectangle.Bottom);
+                    break;
+                case GIAObjectOrientation.Left:
+                    mPoints[0] = new Point(0, mLineWidthHalf);
+                    mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, HalfHeight);
+                    mPoints[2] = new Point(0, wUnten);
+                    break;
+            }
+        }
+        /// <summary>
+        /// A regular polygon with one corner pointing to the side named by ObjectOrientation, as
+        /// the triangle's tip does. It is stretched to fill the client area inset by half the pen
+        /// width, so a pentagon oriented Left has its tip at the left and a flat side at the right.
+        /// </summary>
+        private void SetPolygonPoints()
+        {
+            if (mPoints == null)
+                return;
+            int nEcken = mPoints.Length - 1;
+            double wStart = 0;
+            switch (mObjectOrientation)
+            {
+                case GIAObjectOrientation.Top: wStart = -90; break;
+                case GIAObjectOrientation.Right: wStart = 0; break;
+                case GIAObjectOrientation.Down: wStart = 90; break;
+                case GIAObjectOrientation.Left: wStart = 180; break;
+            }
+            double[] x = new double[nEcken];
+            double[] y = new double[nEcken];
+            double minX = 1, maxX = -1, minY = 1, maxY = -1;
+            for (int i = 0; i < nEcken; i++)
+            {
+                // Screen angles: y grows downwards, so -90 degrees is the top.
+                double wWinkel = (wStart + i * 360.0 / nEcken) * DegRadFakt;
+                x[i] = Math.Cos(wWinkel);
+                y[i] = Math.Sin(wWinkel);
+                minX = Math.Min(minX, x[i]); maxX = Math.Max(maxX, x[i]);
+                minY = Math.Min(minY, y[i]); maxY = Math.Max(maxY, y[i]);
+            }
+            int wBreite = ClientRectangle.Width - 2 * mLineWidthHalf;
+            int wHoehe = ClientRectangle.Height - 2 * mLineWidthHalf - 1;
+            for (int i = 0; i < nEcken; i++)
+                mPoints[i] = new Point(
+                    mLineWidthHalf + (int)Math.Round((x[i] - minX) / (maxX - minX) * wBreite),
+                    mLineWidthHalf + (int)Math.Round((y[i] - minY) / (maxY - minY) * wHoehe));
+            mPoints[nEcken] = mPoints[0];
         }
         /// <summary>
         /// Line styles ignore mBox and mPoints and are computed from the current client size at
@@ -400,6 +487,12 @@ namespace AlsaTor
             if (Filled) iGr.FillPolygon(mBrush, mPoints);
             iGr.DrawPolygon(mPen, mPoints);
         }
+        private void DrawBoldLine(Graphics iGr)
+        {
+            // The open side is filled but not stroked.
+            if (Filled) iGr.FillPolygon(mBrush, mPoints);
+            iGr.DrawLines(mPen, mPoints);
+        }
 
         /// <summary>
         /// This method is public so that the shape can also be painted onto another Graphics
@@ -426,7 +519,13 @@ namespace AlsaTor
                     DrawHalfCycle(iGr);
                     break;
                 case GIAShapeStyle.Trinangle:
+                // The polygons are drawn from their point arrays like the triangle.
+                case GIAShapeStyle.Polygon5:
+                case GIAShapeStyle.Polygon6:
                     DrawTriangle(iGr);
+                    break;
+                case GIAShapeStyle.BoldLine:
+                    DrawBoldLine(iGr);
                     break;
             }
         }
