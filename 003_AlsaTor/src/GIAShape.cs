@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace AlsaTor
 {
-    public enum BRADENOLineOrientation
+    public enum GIALineOrientation
     {
         Vertical, 
         Horizontal,
@@ -14,21 +14,24 @@ namespace AlsaTor
         DiagonalCross, 
         HorizontalCross
     }
-    public enum BRADENOObjectOrientation
+    public enum GIAObjectOrientation
     {
         Top,
         Right,
-        Bottom,
+        Down,
         Left
     }
-    public enum DrataNorStyle
+    public enum GIAShapeStyle
     {
         Line, 
         Cycle, 
         Rectangle, 
         HalfCycle, 
         Trinangle,
-        Pie 
+        Pie,
+        BoldLine,
+        Polygon5,
+        Polygon6
     }
     public class Mathe
     {
@@ -42,13 +45,13 @@ namespace AlsaTor
     }
     
 
-    public partial class DrataNor : UserControl
+    public partial class GIAShape : UserControl
     {
         /// <summary>
         /// Converts degrees to radians, equal to π/180.
         /// </summary>
         private readonly double DegRadFakt = 0.017453292519943278;
-        private DrataNorStyle mStyle = DrataNorStyle.Cycle;
+        private GIAShapeStyle mStyle = GIAShapeStyle.Cycle;
         private bool mFilled = true;
         private Color mBrushColor = Color.White;
         private Color mLineColor = Color.Black;
@@ -60,8 +63,8 @@ namespace AlsaTor
         /// client area.
         /// </summary>
         private int mLineWidthHalf = 0;
-        private BRADENOLineOrientation mLineOrientation = BRADENOLineOrientation.Horizontal;
-        private BRADENOObjectOrientation mObjectOrientation = BRADENOObjectOrientation.Top;
+        private GIALineOrientation mLineOrientation = GIALineOrientation.Horizontal;
+        private GIAObjectOrientation mObjectOrientation = GIAObjectOrientation.Top;
         private float mAngle = 0;
         private Point[] mPoints;
         private Rectangle mBox;
@@ -69,22 +72,26 @@ namespace AlsaTor
         private Pen mPen;
         private float mPieStartAngle = 0;
         private float mPieSweepAngle = 270;
-        public DrataNor()
+        public GIAShape()
         {
             InitializeComponent();
             DoubleBuffered = true;
             SetPenAndBrusch();
         }
-        public DrataNorStyle Style
+        public GIAShapeStyle Style
         {
             get => mStyle;
             set
             {
                 mStyle = value;
-                // Only the triangle has a point array: three corners plus the first corner
-                // repeated to close the outline. Every other style clears the array, and SetPoints
-                // returns early when it is null.
-                if (mStyle == DrataNorStyle.Trinangle) mPoints = new Point[4];
+                // The triangle and the polygons have a point array: their corners plus the first
+                // corner repeated to close the outline. The bold line has its two ends and its
+                // bend. Every other style clears the array, and SetPoints returns early when it is
+                // null.
+                if (mStyle == GIAShapeStyle.Trinangle) mPoints = new Point[4];
+                else if (mStyle == GIAShapeStyle.BoldLine) mPoints = new Point[3];
+                else if (mStyle == GIAShapeStyle.Polygon5) mPoints = new Point[6];
+                else if (mStyle == GIAShapeStyle.Polygon6) mPoints = new Point[7];
                 else mPoints = null;
                 ResizeBoxAndPoints();
                 Refresh();
@@ -118,12 +125,12 @@ namespace AlsaTor
             // the new inset.
             set { mLineWidth = value; mLineWidthHalf = (int)Math.Ceiling(mLineWidth / 2.0); SetPenAndBrusch(); }
         }
-        public BRADENOLineOrientation LineOrientation
+        public GIALineOrientation LineOrientation
         {
             get => mLineOrientation;
             set { mLineOrientation = value; Refresh(); }
         }
-        public BRADENOObjectOrientation ObjectOrientation
+        public GIAObjectOrientation ObjectOrientation
         {
             get => mObjectOrientation;
             set { mObjectOrientation = value; ResizeBoxAndPoints(); Refresh(); }
@@ -152,7 +159,7 @@ namespace AlsaTor
             // The geometry is recomputed here because the insets depend on the line width. The
             // method is called with null arguments, so the resize handler must not use its
             // parameters.
-            DrataNor_Resize(null, null);
+            GIAShape_Resize(null, null);
             Refresh();
         }
 
@@ -201,7 +208,7 @@ namespace AlsaTor
                 return;
             switch (ObjectOrientation)
             {
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     mPoints[0] = new Point(HalfWidth, mLineWidthHalf);
                     // The bottom corners use Bottom - 1 because Bottom is one pixel past the last
                     // visible row.
@@ -209,19 +216,19 @@ namespace AlsaTor
                     mPoints[2] = new Point(mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(HalfWidth, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     mPoints[0] = new Point(mLineWidthHalf, mLineWidthHalf);
                     mPoints[1] = new Point(ClientRectangle.Width - mLineWidthHalf, HalfHeight);
                     mPoints[2] = new Point(mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(mLineWidthHalf, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     mPoints[0] = new Point(mLineWidthHalf, mLineWidthHalf);
                     mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, mLineWidthHalf);
                     mPoints[2] = new Point(HalfWidth, ClientRectangle.Bottom - mLineWidthHalf - 1);
                     mPoints[3] = new Point(mLineWidthHalf, mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     mPoints[0] = new Point(mLineWidthHalf, HalfHeight);
                     mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, mLineWidthHalf);
                     mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, ClientRectangle.Bottom - mLineWidthHalf - 1);
@@ -233,7 +240,7 @@ namespace AlsaTor
         {
             switch (mObjectOrientation)
             {
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     // The box has twice the client height and starts one client height above the
                     // top. Only its lower half is visible, so the control shows the bottom half of
                     // an ellipse. For example, a height of 100 gives Y = -100 and a box height of
@@ -244,7 +251,7 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1,
                         ClientRectangle.Height * 2 - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     // The box has twice the client width and is shifted one client width to the
                     // left, so only its right half shows inside the control.
                     mBox = new Rectangle(
@@ -253,7 +260,7 @@ namespace AlsaTor
                         ClientRectangle.Width * 2 - mLineWidth - 1,
                         ClientRectangle.Height - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     // The box has double height but is not shifted. Only its upper half falls
                     // inside the control and the rest is clipped.
                     mBox = new Rectangle(
@@ -262,7 +269,7 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1,
                         ClientRectangle.Height * 2 - mLineWidth - 1);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     mBox = new Rectangle(
                         ClientRectangle.Left + mLineWidthHalf,
                         ClientRectangle.Top + mLineWidthHalf,
@@ -275,9 +282,9 @@ namespace AlsaTor
         {
             switch (Style)
             {
-                case DrataNorStyle.Cycle:
-                case DrataNorStyle.Rectangle:
-                case DrataNorStyle.Pie:
+                case GIAShapeStyle.Cycle:
+                case GIAShapeStyle.Rectangle:
+                case GIAShapeStyle.Pie:
                     // The outline of the box is inset by half the pen width on each side. The
                     // extra -1 is needed because DrawRectangle and DrawEllipse cover width + 1
                     // pixels.
@@ -287,13 +294,93 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidth - 1, 
                         ClientRectangle.Height - mLineWidth - 1);
                     break;
-                case DrataNorStyle.HalfCycle:
+                case GIAShapeStyle.HalfCycle:
                     ResizeHalfCycleBox();
                     break;
-                case DrataNorStyle.Trinangle:
+                case GIAShapeStyle.Trinangle:
                     SetPoints();
                     break;
+                case GIAShapeStyle.BoldLine:
+                    SetBoldLinePoints();
+                    break;
+                case GIAShapeStyle.Polygon5:
+                case GIAShapeStyle.Polygon6:
+                    SetPolygonPoints();
+                    break;
             }
+        }
+        /// <summary>
+        /// The bold line runs from the middle of the side opposite ObjectOrientation to the two
+        /// corners on the ObjectOrientation side, which it leaves open: two shapes that face each
+        /// other, such as Right beside Left, join into one outline without a seam. The ends on the
+        /// open side reach the edge; every other point is inset by half the pen width.
+        /// </summary>
+        private void SetBoldLinePoints()
+        {
+            if (mPoints == null)
+                return;
+            int wUnten = ClientRectangle.Bottom - mLineWidthHalf - 1;
+            switch (mObjectOrientation)
+            {
+                case GIAObjectOrientation.Top:
+                    mPoints[0] = new Point(mLineWidthHalf, 0);
+                    mPoints[1] = new Point(HalfWidth, wUnten);
+                    mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, 0);
+                    break;
+                case GIAObjectOrientation.Right:
+                    mPoints[0] = new Point(ClientRectangle.Right, mLineWidthHalf);
+                    mPoints[1] = new Point(mLineWidthHalf, HalfHeight);
+                    mPoints[2] = new Point(ClientRectangle.Right, wUnten);
+                    break;
+                case GIAObjectOrientation.Down:
+                    mPoints[0] = new Point(mLineWidthHalf, ClientRectangle.Bottom);
+                    mPoints[1] = new Point(HalfWidth, mLineWidthHalf);
+                    mPoints[2] = new Point(ClientRectangle.Right - mLineWidthHalf, ClientRectangle.Bottom);
+                    break;
+                case GIAObjectOrientation.Left:
+                    mPoints[0] = new Point(0, mLineWidthHalf);
+                    mPoints[1] = new Point(ClientRectangle.Right - mLineWidthHalf, HalfHeight);
+                    mPoints[2] = new Point(0, wUnten);
+                    break;
+            }
+        }
+        /// <summary>
+        /// A regular polygon with one corner pointing to the side named by ObjectOrientation, as
+        /// the triangle's tip does. It is stretched to fill the client area inset by half the pen
+        /// width, so a pentagon oriented Left has its tip at the left and a flat side at the right.
+        /// </summary>
+        private void SetPolygonPoints()
+        {
+            if (mPoints == null)
+                return;
+            int nEcken = mPoints.Length - 1;
+            double wStart = 0;
+            switch (mObjectOrientation)
+            {
+                case GIAObjectOrientation.Top: wStart = -90; break;
+                case GIAObjectOrientation.Right: wStart = 0; break;
+                case GIAObjectOrientation.Down: wStart = 90; break;
+                case GIAObjectOrientation.Left: wStart = 180; break;
+            }
+            double[] x = new double[nEcken];
+            double[] y = new double[nEcken];
+            double minX = 1, maxX = -1, minY = 1, maxY = -1;
+            for (int i = 0; i < nEcken; i++)
+            {
+                // Screen angles: y grows downwards, so -90 degrees is the top.
+                double wWinkel = (wStart + i * 360.0 / nEcken) * DegRadFakt;
+                x[i] = Math.Cos(wWinkel);
+                y[i] = Math.Sin(wWinkel);
+                minX = Math.Min(minX, x[i]); maxX = Math.Max(maxX, x[i]);
+                minY = Math.Min(minY, y[i]); maxY = Math.Max(maxY, y[i]);
+            }
+            int wBreite = ClientRectangle.Width - 2 * mLineWidthHalf;
+            int wHoehe = ClientRectangle.Height - 2 * mLineWidthHalf - 1;
+            for (int i = 0; i < nEcken; i++)
+                mPoints[i] = new Point(
+                    mLineWidthHalf + (int)Math.Round((x[i] - minX) / (maxX - minX) * wBreite),
+                    mLineWidthHalf + (int)Math.Round((y[i] - minY) / (maxY - minY) * wHoehe));
+            mPoints[nEcken] = mPoints[0];
         }
         /// <summary>
         /// Line styles ignore mBox and mPoints and are computed from the current client size at
@@ -303,17 +390,17 @@ namespace AlsaTor
         {
             switch (mLineOrientation)
             {
-                case BRADENOLineOrientation.Horizontal:
+                case GIALineOrientation.Horizontal:
                     iGr.DrawLine(mPen, 0, HalfHeight, ClientRectangle.Width, HalfHeight);
                     break;
-                case BRADENOLineOrientation.Vertical:
+                case GIALineOrientation.Vertical:
                     iGr.DrawLine(mPen, HalfWidth, 0, HalfWidth, ClientRectangle.Height);
                     break;
-                case BRADENOLineOrientation.HorizontalCross:
+                case GIALineOrientation.HorizontalCross:
                     iGr.DrawLine(mPen, 0, HalfHeight, ClientRectangle.Width, HalfHeight);
                     iGr.DrawLine(mPen, HalfWidth, 0, HalfWidth, ClientRectangle.Height);
                     break;
-                case BRADENOLineOrientation.DiagonalRaise:
+                case GIALineOrientation.DiagonalRaise:
                     // The diagonal ends are inset by half the pen width so that the line caps are
                     // not clipped at the corners.
                     iGr.DrawLine(mPen, 
@@ -322,14 +409,14 @@ namespace AlsaTor
                         ClientRectangle.Width - mLineWidthHalf, 
                         mLineWidthHalf);
                     break;
-                case BRADENOLineOrientation.DiagonalFall:
+                case GIALineOrientation.DiagonalFall:
                     iGr.DrawLine(mPen, 
                         mLineWidthHalf, 
                         mLineWidthHalf, 
                         ClientRectangle.Width - mLineWidthHalf, 
                         ClientRectangle.Height - mLineWidthHalf);
                     break;
-                case BRADENOLineOrientation.DiagonalCross:
+                case GIALineOrientation.DiagonalCross:
                     iGr.DrawLine(mPen, 
                         mLineWidthHalf, 
                         ClientRectangle.Height - mLineWidthHalf, 
@@ -370,7 +457,7 @@ namespace AlsaTor
             int wKorrektur;
             switch (mObjectOrientation)
             {
-                case BRADENOObjectOrientation.Bottom:
+                case GIAObjectOrientation.Down:
                     // The flat edge lies at the top of the control. For odd line widths the line
                     // moves up by one pixel, because the rounded-up half width would otherwise
                     // push it below the clipped rim of the ellipse. For example, width 3 gives a
@@ -378,14 +465,14 @@ namespace AlsaTor
                     wKorrektur= (mLineWidth & 1) == 0 ? mLineWidthHalf : mLineWidthHalf - 1;
                     iGr.DrawLine(mPen,1, wKorrektur, ClientRectangle.Width-mLineWidthHalf, wKorrektur);
                     break;
-                case BRADENOObjectOrientation.Right:
+                case GIAObjectOrientation.Right:
                     wKorrektur = (mLineWidth & 1) == 0 ? mLineWidthHalf : mLineWidthHalf - 1;
                     iGr.DrawLine(mPen,wKorrektur,  1,wKorrektur, ClientRectangle.Height-1);
                     break;
-                case BRADENOObjectOrientation.Top:
+                case GIAObjectOrientation.Top:
                     iGr.DrawLine(mPen, 1, ClientRectangle.Height - mLineWidthHalf, ClientRectangle.Width, ClientRectangle.Height - mLineWidthHalf);
                     break;
-                case BRADENOObjectOrientation.Left:
+                case GIAObjectOrientation.Left:
                     iGr.DrawLine(mPen, ClientRectangle.Width - mLineWidthHalf, 1, ClientRectangle.Width - mLineWidthHalf, ClientRectangle.Height - 1);
                     break;
             }
@@ -400,6 +487,12 @@ namespace AlsaTor
             if (Filled) iGr.FillPolygon(mBrush, mPoints);
             iGr.DrawPolygon(mPen, mPoints);
         }
+        private void DrawBoldLine(Graphics iGr)
+        {
+            // The open side is filled but not stroked.
+            if (Filled) iGr.FillPolygon(mBrush, mPoints);
+            iGr.DrawLines(mPen, mPoints);
+        }
 
         /// <summary>
         /// This method is public so that the shape can also be painted onto another Graphics
@@ -410,31 +503,37 @@ namespace AlsaTor
             SetAngel(iGr);
             switch (Style)
             {
-                case DrataNorStyle.Line:
+                case GIAShapeStyle.Line:
                     DrawLine(iGr);
                     break;
-                case DrataNorStyle.Cycle:
+                case GIAShapeStyle.Cycle:
                     DrawCycle(iGr);
                     break;
-                case DrataNorStyle.Pie:
+                case GIAShapeStyle.Pie:
                     DrawPie(iGr);
                     break;
-                case DrataNorStyle.Rectangle:
+                case GIAShapeStyle.Rectangle:
                     DrawRectangel(iGr);
                     break;
-                case DrataNorStyle.HalfCycle:
+                case GIAShapeStyle.HalfCycle:
                     DrawHalfCycle(iGr);
                     break;
-                case DrataNorStyle.Trinangle:
+                case GIAShapeStyle.Trinangle:
+                // The polygons are drawn from their point arrays like the triangle.
+                case GIAShapeStyle.Polygon5:
+                case GIAShapeStyle.Polygon6:
                     DrawTriangle(iGr);
+                    break;
+                case GIAShapeStyle.BoldLine:
+                    DrawBoldLine(iGr);
                     break;
             }
         }
-        private void DrataNor_Paint(object sender, PaintEventArgs e)
+        private void GIAShape_Paint(object sender, PaintEventArgs e)
         {
             Draw(e.Graphics);
         }
-        private void DrataNor_Resize(object sender, EventArgs e)
+        private void GIAShape_Resize(object sender, EventArgs e)
         {
             ResizeBoxAndPoints();
         }
