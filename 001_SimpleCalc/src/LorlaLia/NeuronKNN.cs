@@ -15,7 +15,6 @@ namespace LorlaLia
     /// when a call ends.
     /// </summary>
     byte mControling;
-    [XmlIgnore()]
     public override Rechteck Box
     {
       get { return mBox; }
