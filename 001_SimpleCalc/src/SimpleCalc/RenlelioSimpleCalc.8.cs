@@ -86,6 +86,9 @@ namespace SimpleCalc
 					if (this.cbLast.Items.Count > Properties.Settings.Default.AnzahlHistorie) cbLast.Items.RemoveAt(cbLast.Items.Count - 1);
 					cbLast.Items.Insert(0, s);
 					cbLast.Text = s;
+					// Mono keeps the selected index on Insert, so the line above may raise no
+					// SelectedIndexChanged; the flag must not outlive it and swallow the next pick.
+					this.mNew = 0;
 				}
 				else
 				{
