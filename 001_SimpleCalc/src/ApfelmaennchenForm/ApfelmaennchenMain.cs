@@ -158,7 +158,7 @@ namespace ApfelmaennchenForm
             {
                 // The square's side is taken from the horizontal drag only, so the selection stays
                 // square; the vertical drag is ignored.
-                int width = mMD.X + System.Math.Abs(mMD.X - e.X);
+                int width = System.Math.Abs(mMD.X - e.X);
                 Point end = new Point(mMD.X + width, mMD.Y + width);
                 mRS.Move(end);
             }
