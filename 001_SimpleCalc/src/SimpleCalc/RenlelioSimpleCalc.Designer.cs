@@ -495,6 +495,7 @@ namespace SimpleCalc
             // 
             this.FolgeControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)));
+            this.FolgeControl.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.FolgeControl.BackColor = System.Drawing.Color.White;
             this.FolgeControl.FillColor = System.Drawing.Color.Silver;
             this.FolgeControl.KindOgraph = StatistikChartLib.KindOfGraph.Folge;
@@ -508,6 +509,7 @@ namespace SimpleCalc
             // 
             this.RowControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)));
+            this.RowControl.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.RowControl.BackColor = System.Drawing.Color.White;
             this.RowControl.FillColor = System.Drawing.Color.Silver;
             this.RowControl.KindOgraph = StatistikChartLib.KindOfGraph.Folge;
@@ -603,6 +605,7 @@ namespace SimpleCalc
             this.RecursionControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
+            this.RecursionControl.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.RecursionControl.BackColor = System.Drawing.Color.White;
             this.RecursionControl.FillColor = System.Drawing.Color.Silver;
             this.RecursionControl.KindOgraph = StatistikChartLib.KindOfGraph.Folge;
