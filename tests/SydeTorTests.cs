@@ -23,6 +23,9 @@ namespace SimpleCalc.Tests
         [InlineData("ln(e)", 1)]
         [InlineData("lg(1000)", 3)]
         [InlineData("2*pi", 2 * Math.PI)]
+        [InlineData("sqrt(4)+sin(0)", 2)]
+        [InlineData("abs(-3) and 2", 2)]
+        [InlineData("cos(0)+ceiling(1.5)", 3)]
         public void OperatorsFunctionsAndConstants(string formula, double expected)
         {
             Assert.Equal(expected, RenlelioParser.Parse(formula), 9);

@@ -553,16 +553,13 @@ namespace SydeTor {
 						RenlelioVar hVar = new RenlelioVar(var);
 						return hVar;
                }
-               // IndexOf searches from ioIx to the end of the string, not at ioIx. Together with
-               // the first-character test, a leading "e" or "p" anywhere later in the text lets a
-               // single letter match. In "e" the first-character test is what decides.
-               if (iStr[ioIx] == RenlelioRnd.Text[0] && iStr.IndexOf(RenlelioRnd.Text,ioIx) >= 0)
+               if (iStr[ioIx] == RenlelioRnd.Text[0] && iStr.IndexOf(RenlelioRnd.Text,ioIx) == ioIx)
                   return ParseVal(ref ioIx, RenlelioRnd.Text,new RenlelioRnd());
                else
-                  if (iStr[ioIx] == RenlelioValuePi.Text[0] && iStr.IndexOf(RenlelioValuePi.Text, ioIx) >= 0)
+                  if (iStr[ioIx] == RenlelioValuePi.Text[0] && iStr.IndexOf(RenlelioValuePi.Text, ioIx) == ioIx)
                      return ParseVal(ref ioIx, RenlelioValuePi.Text, new RenlelioValuePi());
                   else     
-                     if (iStr[ioIx] == RenlelioValueE.Text[0] && iStr.IndexOf(RenlelioValueE.Text, ioIx) >= 0)
+                     if (iStr[ioIx] == RenlelioValueE.Text[0] && iStr.IndexOf(RenlelioValueE.Text, ioIx) == ioIx)
                         return ParseVal(ref ioIx, RenlelioValueE.Text, new RenlelioValueE());
                      else
                         if (iStr[ioIx] >= '0' && iStr[ioIx] <= '9') {
@@ -650,34 +647,31 @@ namespace SydeTor {
 				for (; ioIx < iStr.Length; ioIx++) {
 					switch (iStr[ioIx]) {
                   case 'a':
-                     // Like ExtractNumber, IndexOf looks anywhere after ioIx, so an earlier branch
-                     // can win when its name appears later in the text. "abs(1) and 2" takes the
-                     // And branch at the "a" of "abs".
-                     if (iStr.IndexOf(And.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(And.Text, ioIx) == ioIx)
                         result = ParseOperation(ref ioIx, And.Text, new And());
                      else
-                        if (iStr.IndexOf(Abs.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(Abs.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new Abs());
                         else
-                           if (iStr.IndexOf(ASinus.Text, ioIx) >= 0)
+                           if (iStr.IndexOf(ASinus.Text, ioIx) == ioIx)
                               result = ParseKlammer(ref ioIx, iStr, new ASinus());
                            else
-                              if (iStr.IndexOf(ACosinus.Text, ioIx) >= 0)
+                              if (iStr.IndexOf(ACosinus.Text, ioIx) == ioIx)
                                  result = ParseKlammer(ref ioIx, iStr, new ACosinus());
                               else
-                                 if (iStr.IndexOf(ATangens.Text, ioIx) >= 0)
+                                 if (iStr.IndexOf(ATangens.Text, ioIx) == ioIx)
                                     result = ParseKlammer(ref ioIx, iStr, new ATangens());
 						      break;
                   case 'b':
 						      break;
                   case 'c':
-                     if (iStr.IndexOf(CosinusH.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(CosinusH.Text, ioIx) == ioIx)
                         result = ParseKlammer(ref ioIx, iStr, new CosinusH());
                      else
-                        if (iStr.IndexOf(Cosinus.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(Cosinus.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new Cosinus());
                         else
-                           if (iStr.IndexOf(RenlelioCeiling.Text, ioIx) >= 0)
+                           if (iStr.IndexOf(RenlelioCeiling.Text, ioIx) == ioIx)
                               result = ParseKlammer(ref ioIx, iStr, new RenlelioCeiling());
 						      break;
                   case 'd':
@@ -685,10 +679,10 @@ namespace SydeTor {
                   case 'e':
 						      break;
                   case 'f':
-                     if (iStr.IndexOf(Fak.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(Fak.Text, ioIx) == ioIx)
                         result = ParseKlammer(ref ioIx, iStr, new Fak());
                      else
-                        if (iStr.IndexOf(RenlelioFloor.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(RenlelioFloor.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new RenlelioFloor());
 						      break;
                   case 'g':
@@ -702,13 +696,13 @@ namespace SydeTor {
                   case 'k':
 						      break;
                   case 'l':
-                     if (iStr.IndexOf(Log10.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(Log10.Text, ioIx) == ioIx)
                         result = ParseKlammer(ref ioIx, iStr, new Log10());
                      else
-                        if (iStr.IndexOf(LogE.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(LogE.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new LogE());
                         else
-                           if (iStr.IndexOf(LogA.Text, ioIx) >= 0) {
+                           if (iStr.IndexOf(LogA.Text, ioIx) == ioIx) {
                               // "log" may be followed by digits that set the base, as in "log2(8)"
                               // which gives 3. With no digits, LogA keeps its default base 10,
                               // because Convert.ToInt32 throws on an empty string and the catch
@@ -725,11 +719,11 @@ namespace SydeTor {
                            }
 						      break;
                   case 'm':
-                     if (iStr.IndexOf(Mod.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(Mod.Text, ioIx) == ioIx)
                         result = ParseOperation(ref ioIx, Mod.Text, new Mod());
 						      break;
                   case 'n':
-                     if (iStr.IndexOf(NotN.Text, ioIx) >= 0) {
+                     if (iStr.IndexOf(NotN.Text, ioIx) == ioIx) {
                         // "not" takes an optional width suffix: not2 (the default) is logical
                         // negation, and not8, not16 and not32 invert the bits of a byte, ushort or
                         // uint. "not8(1)" gives 254.
@@ -743,7 +737,7 @@ namespace SydeTor {
                      }
 						      break;
                   case 'o':
-                     if (iStr.IndexOf(Or.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(Or.Text, ioIx) == ioIx)
                         result = ParseOperation(ref ioIx, Or.Text, new Or());
 						      break;
                   case 'p':
@@ -753,33 +747,33 @@ namespace SydeTor {
                   case 'r':
 						      break;
                   case 's':
-                     if (iStr.IndexOf(SinusH.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(SinusH.Text, ioIx) == ioIx)
                         result = ParseKlammer(ref ioIx, iStr, new SinusH());
                      else
-                        if (iStr.IndexOf(Sinus.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(Sinus.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new Sinus());
                         else
-                           if (iStr.IndexOf(Sqrt.Text, ioIx) >= 0)
+                           if (iStr.IndexOf(Sqrt.Text, ioIx) == ioIx)
                               result = ParseKlammer(ref ioIx, iStr, new Sqrt());
                            else
-                              if (iStr.IndexOf(SoR.Text, ioIx) >= 0)
+                              if (iStr.IndexOf(SoR.Text, ioIx) == ioIx)
                                  result = ParseOperation(ref ioIx, SoR.Text, new SoR());
                               else
-                                 if (iStr.IndexOf(SoL.Text, ioIx) >= 0)
+                                 if (iStr.IndexOf(SoL.Text, ioIx) == ioIx)
                                     result = ParseOperation(ref ioIx, SoL.Text, new SoL());
                                  else
-                                    if (iStr.IndexOf(Signum.Text, ioIx) >= 0) 
+                                    if (iStr.IndexOf(Signum.Text, ioIx) == ioIx) 
                                        result = ParseKlammer(ref ioIx, iStr, new Signum());
 						      break;
                   case 't':
-                     if (iStr.IndexOf(TangensH.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(TangensH.Text, ioIx) == ioIx)
                         result = ParseKlammer(ref ioIx, iStr, new TangensH());
                      else
-                        if (iStr.IndexOf(Tangens.Text, ioIx) >= 0)
+                        if (iStr.IndexOf(Tangens.Text, ioIx) == ioIx)
                            result = ParseKlammer(ref ioIx, iStr, new Tangens());
 						      break;
                   case 'u':
-                     if (iStr.IndexOf(NueberK.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(NueberK.Text, ioIx) == ioIx)
                         result = ParseOperation(ref ioIx, NueberK.Text, new NueberK());
 						      break;
                   case 'v':
@@ -787,7 +781,7 @@ namespace SydeTor {
                   case 'w':
 						      break;
                   case 'x':
-                     if (iStr.IndexOf(XOr.Text, ioIx) >= 0)
+                     if (iStr.IndexOf(XOr.Text, ioIx) == ioIx)
                         result = ParseOperation(ref ioIx, XOr.Text, new XOr());
 						      break;
                   case 'y':
