@@ -331,6 +331,17 @@ namespace SimpleCalc.Tests
             Assert.IsType<About>(shown);
         }
 
+        [Fact]
+        public void ManualMenuReportsAMissingManual()
+        {
+            Open();
+            Form shown = null;
+            WhenDialog(d => { shown = d; d.Close(); });
+            Menu("bedienerhandbuchToolStripMenuItem").PerformClick();
+            Assert.Equal("rechner.example", shown.Text);
+            Assert.Equal(FormWindowState.Normal, mForm.WindowState);
+        }
+
         [DllImport("libc")] private static extern int dup(int fd);
         [DllImport("libc")] private static extern int dup2(int oldfd, int newfd);
         [DllImport("libc")] private static extern int open(string path, int flags, int mode);
