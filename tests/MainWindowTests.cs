@@ -108,6 +108,7 @@ namespace SimpleCalc.Tests
         // Return in the multi-line input: the form sees the key first, then the box gets the line break.
         private void TypeReturn(string iExpression)
         {
+            Find<TextBox>("tbParser").Focus();
             mForm.SchwingForm_KeyDown(mForm, new KeyEventArgs(Keys.Return));
             Find<TextBox>("tbParser").Text = iExpression + "\r\n";
         }
@@ -135,13 +136,25 @@ namespace SimpleCalc.Tests
             Assert.Equal("2*3+last", Find<TextBox>("tbParser").Text);
             Assert.Equal("27", Result);
 
+            // An expression already in the history is selected there, not evaluated a second time: 3*27.
+            TypeReturn("x*last");
+            Assert.Equal("81", Result);
+
+            // Return in the x box evaluates; the input box's next change is typing, not a Return.
+            Find<TextBox>("tbx").Focus();
+            mForm.SchwingForm_KeyDown(mForm, new KeyEventArgs(Keys.Return));
+            mForm.tbx_KeyDown(Find<TextBox>("tbx"), new KeyEventArgs(Keys.Return));
+            Assert.Equal("243", Result);
+            Find<TextBox>("tbParser").Text = "1+1";
+            Assert.Equal("243", Result);
+
             Close();
-            Assert.Equal(new[] { "Index der zuletzt ausgewaehlten Operation=1", "x*last", "2*3+last" }, File.ReadAllLines("History.txt"));
+            Assert.Equal(new[] { "Index der zuletzt ausgewaehlten Operation=0", "x*last", "2*3+last" }, File.ReadAllLines("History.txt"));
 
             // The next start reads the history back and shows the selected entry without evaluating.
             Open();
             Assert.Equal(new[] { "x*last", "2*3+last" }, Find<ComboBox>("cbLast").Items.Cast<string>());
-            Assert.Equal("2*3+last", Find<TextBox>("tbParser").Text);
+            Assert.Equal("x*last", Find<TextBox>("tbParser").Text);
             Assert.Equal(string.Empty, Result);
         }
 
@@ -332,7 +345,7 @@ namespace SimpleCalc.Tests
         }
 
         [Fact]
-        public void ManualMenuReportsAMissingManual()
+        public void ManualMenuOpensTheManualBesideTheProgramOrReports()
         {
             Open();
             Form shown = null;
@@ -340,6 +353,30 @@ namespace SimpleCalc.Tests
             Menu("bedienerhandbuchToolStripMenuItem").PerformClick();
             Assert.Equal("rechner.example", shown.Text);
             Assert.Equal(FormWindowState.Normal, mForm.WindowState);
+
+            // A manual that cannot be opened (Mono finds no program for a plain file) is reported too.
+            // Beside the program is the test host's folder here.
+            string manual = Path.Combine(Application.StartupPath, "SimpleCalcNet.pdf");
+            File.WriteAllText(manual, "#!/bin/sh\necho > opened\n");
+            try
+            {
+                shown = null;
+                WhenDialog(d => { shown = d; d.Close(); });
+                Menu("bedienerhandbuchToolStripMenuItem").PerformClick();
+                // Mono's message box keeps its text here.
+                Assert.EndsWith("konnte nicht geöffnet werden!", (string)shown.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shown));
+                Assert.Equal(FormWindowState.Normal, mForm.WindowState);
+
+                // Once it can be started, it is opened (here it notes that it ran) and no message shows.
+                System.Diagnostics.Process.Start("chmod", "+x " + manual).WaitForExit();
+                Menu("bedienerhandbuchToolStripMenuItem").PerformClick();
+                for (int i = 0; i < 100 && !File.Exists("opened"); i++) System.Threading.Thread.Sleep(50);
+                Assert.True(File.Exists("opened"));
+            }
+            finally
+            {
+                File.Delete(manual);
+            }
         }
 
         [DllImport("libc")] private static extern int dup(int fd);

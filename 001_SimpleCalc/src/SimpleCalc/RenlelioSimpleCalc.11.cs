@@ -17,15 +17,12 @@ public partial class RenlelioSimpleCalc : Form
 		private void bedienerhandbuchToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			
-			string c = Application.StartupPath + @"\SimpleCalcNet.pdf";
+			string c = Path.Combine(Application.StartupPath, "SimpleCalcNet.pdf");
 			if (File.Exists(c))
 			{
-				try
-				{
-                    this.ExecuteProgramm(c, string.Empty);
+				if (this.ExecuteProgramm(c, string.Empty))
 					this.WindowState = FormWindowState.Minimized;
-				}
-				catch
+				else
 				{
 					MessageBox.Show("Das Dokument: " + c + " konnte nicht geöffnet werden!", "rechner.example", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}

@@ -92,7 +92,9 @@ namespace SimpleCalc
 				}
 				else
 				{
+					this.mNew = 1;
 					cbLast.SelectedIndex = cbLast.Items.IndexOf(s);
+					this.mNew = 0;
 				}
 			}
 			catch (Exception exh)
@@ -194,7 +196,7 @@ namespace SimpleCalc
 			// Ctrl stays noted until the next text change resets it.
 			this.mCtrl |= e.KeyCode == Keys.ControlKey;
 			this.mShift = e.Shift;
-			if (e.KeyCode == Keys.Return) mEnter = true;
+			if (e.KeyCode == Keys.Return) mEnter = this.tbParser.Focused;
 			else
 			{
 	            HandleFormMoveWithKey(e);
