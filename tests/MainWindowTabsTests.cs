@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using SevenSegment;
@@ -104,6 +105,13 @@ namespace SimpleCalc.Tests
                 var again = Find<CheckBox>(f, "cbStartZero");
                 again.Checked = !again.Checked;
                 Assert.Equal(2, Values(f, "FolgeControl").Count);
+
+                // Only an n standing alone is the index; the n in sin stays.
+                formula.Text = "sin(n)";
+                Find<TextBox>(f, "tbRowStart").Text = "0";
+                Find<TextBox>(f, "tbRowCount").Text = "3";
+                Key(Find<TextBox>(f, "tbRowCount"), Keys.Return);
+                Assert.Equal(new[] { 0, Math.Sin(1), Math.Sin(2), Math.Sin(3) }, Values(f, "FolgeControl").ToArray());
             }
         }
 
@@ -151,6 +159,11 @@ namespace SimpleCalc.Tests
                 iterations.Text = "4";
                 Key(iterations, Keys.Return);
                 Assert.Equal(new double[] { 8, 4, 2, 1 }, Values(f, "RecursionControl").ToArray());
+
+                Find<TextBox>(f, "tbRecursionFormula").Text = "sin(n)";
+                Find<TextBox>(f, "tbRecursionStart").Text = "1";
+                Key(iterations, Keys.Return);
+                Assert.Equal(new[] { 1, Math.Sin(1), Math.Sin(Math.Sin(1)), Math.Sin(Math.Sin(Math.Sin(1))) }, Values(f, "RecursionControl").ToArray());
             }
         }
 
@@ -223,11 +236,40 @@ namespace SimpleCalc.Tests
                 Assert.Equal("[[,,],[,,]]", Find<TextBox>(f, "tbMatrixA").Text);
                 Assert.Equal("[[],[],[]]", Find<TextBox>(f, "tbMatrixB").Text);
 
+                // A result from before does not come back with the new random values.
+                Find<TextBox>(f, "tbMatrixA").Text = "[[1]]";
+                Find<TextBox>(f, "tbMatrixB").Text = "";
+                Assert.Equal("[[1]]", Click(f, "btnTransp"));
                 Find<CheckBox>(f, "cbRndVals").Checked = true;
                 var a = RenteDor.HMatrix.Parse(Find<TextBox>(f, "tbMatrixA").Text);
                 Assert.Equal(2, a.RowCount);
                 Assert.Equal(3, a.ColCount);
                 Assert.InRange(a[1, 2], -10, 10);
+                Assert.Equal("", Find<TextBox>(f, "tbMatrixC").Text);
+            }
+        }
+
+        [Fact]
+        public void ResultIsLoggedWhenLmTxtExists()
+        {
+            string old = Environment.CurrentDirectory;
+            string dir = Path.Combine(Path.GetTempPath(), "lm" + Guid.NewGuid().ToString("N"));
+            Environment.CurrentDirectory = Directory.CreateDirectory(dir).FullName;
+            try
+            {
+                File.WriteAllText("lm.txt", "");
+                using (var f = Open("tbMatrix"))
+                {
+                    // B is not needed for A^T and stays out of the log while it is empty.
+                    Find<TextBox>(f, "tbMatrixA").Text = "[[1,2],[3,4]]";
+                    Assert.Equal("[[1,3],[2,4]]", Click(f, "btnTransp"));
+                    Assert.Equal(new[] { @"\left(\begin{array}{cc}1&2\\3&4\\\end{array}\right)", @"\left(\begin{array}{cc}1&3\\2&4\\\end{array}\right)" }, File.ReadAllLines("lm.txt"));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = old;
+                Directory.Delete(dir, true);
             }
         }
 

@@ -233,11 +233,19 @@ namespace SimpleCalc.Tests
             Assert.True(Menu("nullstellenToolStripMenuItem").Enabled);
             Menu("anzeigenToolStripMenuItem").PerformClick();
 
-            var lines = Application.OpenForms.OfType<Nullstellen>().Single().Controls.Find("textBox1", true).Single().Text.Split('\n');
-            var zeros = lines.Where(l => l.StartsWith("\t")).Select(l => double.Parse(l.Trim())).ToList();
-            Assert.Equal(3, zeros.Count);
-            Assert.Equal(new[] { -2.0, 2.0, -3.0 }, zeros.Select(z => Math.Round(z, 1)));
+            Assert.Equal(new[] { -2.0, 2.0, -3.0 }, ListedZeros());
+
+            // More graphs than colours: the tenth takes the first colour again, as in the plot.
+            Draw(string.Join("\r\n", Enumerable.Range(1, 10).Select(i => "x-" + i)));
+            Menu("anzeigenToolStripMenuItem").PerformClick();
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => (double)i), ListedZeros());
+            Assert.Contains("Graph 10  Farbe:Color [Green]", ZeroText());
         }
+
+        private string ZeroText() => Application.OpenForms.OfType<Nullstellen>().Single().Controls.Find("textBox1", true).Single().Text;
+
+        private IEnumerable<double> ListedZeros() =>
+            ZeroText().Split('\n').Where(l => l.StartsWith("\t")).Select(l => Math.Round(double.Parse(l.Trim()), 1)).ToList();
 
         [Fact]
         public void NumberSystemsConvertAndBitLampsSetBits()
@@ -263,6 +271,11 @@ namespace SimpleCalc.Tests
             Raise(b8, "OnClick");
             Assert.Equal("66", Find<TextBox>("tbDecimal").Text);
             Assert.Equal(DrawingColor("DarkGreen"), b8.BrushColor);
+
+            // Cleared, the boxes stand for 0: the lamp of bit 4 alone gives 16.
+            Find<TextBox>("tbDecimal").Text = string.Empty;
+            Raise(Find<GIAShape>("giaShapeB4"), "OnClick");
+            Assert.Equal("16", Find<TextBox>("tbDecimal").Text);
         }
 
         private static System.Drawing.Color DrawingColor(string iName) => System.Drawing.Color.FromName(iName);

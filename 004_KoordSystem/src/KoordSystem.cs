@@ -314,7 +314,7 @@ namespace KoordSystem
             Width /= lFactor;
             Height /= lFactor;
             // speichern als  png
-            string lFileName = "Graphen\\Graph" + System.DateTime.Now.ToString("yyMMdd_")+((int)System.DateTime.Now.TimeOfDay.TotalSeconds).ToString() + ".png";
+            string lFileName = Path.Combine("Graphen", "Graph" + System.DateTime.Now.ToString("yyMMdd_")+((int)System.DateTime.Now.TimeOfDay.TotalSeconds).ToString() + ".png");
             lB.Save(lFileName, System.Drawing.Imaging.ImageFormat.Png);
         }
     }

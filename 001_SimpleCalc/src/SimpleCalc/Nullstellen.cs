@@ -87,8 +87,7 @@ namespace SimpleCalc
             foreach (Graph g in mKoordSys.Graphen)
             {
                 texte.Add("------------------------------------------------------");
-                // Assumes GraphColors has at least as many entries as there are graphs.
-                texte.Add("Graph " + nr.ToString() + "  Farbe:" + KoordinateSystem.GraphColors[nr-1].ToString());
+                texte.Add("Graph " + nr.ToString() + "  Farbe:" + KoordinateSystem.GraphColors[(nr-1) % KoordinateSystem.GraphColors.Length].ToString());
                 texte.Add(String.Empty);
                 foreach (Double d in g.Nullstellen)
                 {

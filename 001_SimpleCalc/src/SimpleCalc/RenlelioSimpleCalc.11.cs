@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using System.Text.RegularExpressions;
 namespace SimpleCalc
 {
 public partial class RenlelioSimpleCalc : Form
@@ -134,7 +135,7 @@ public partial class RenlelioSimpleCalc : Form
 
                 SydeTor.RenlelioParser p1 = new SydeTor.RenlelioParser();
                 double lWert = SydeTor.RenlelioParser.TextToDouble(tbRecursionStart.Text);
-                p1.NewParseInfo(tbRecursionFormula.Text.Replace("n", "x"));
+                p1.NewParseInfo(Regex.Replace(tbRecursionFormula.Text, "(?<![A-Za-z])n(?![A-Za-z])", "x"));
 
                 for (int l = lStart; l < lIterat; l++)
                 {
@@ -184,7 +185,7 @@ public partial class RenlelioSimpleCalc : Form
                 double lRes = 0;
 				double lDelta=0;
                 SydeTor.RenlelioParser p1 = new SydeTor.RenlelioParser();
-                p1.NewParseInfo(tbRowFormula.Text.Replace("n", "x"));
+                p1.NewParseInfo(Regex.Replace(tbRowFormula.Text, "(?<![A-Za-z])n(?![A-Za-z])", "x"));
                 for (int l = lStart; l < lCount; l++)
                 {
                     if (mStopCalc) break;
@@ -312,10 +313,10 @@ public partial class RenlelioSimpleCalc : Form
 			{
 				mA = null;
 				mB = null;
-				mC = null;
 				tbMatrixA.Text = RenteDor.HMatrix.MatrixTemplate(rA, cA,cbWithLF.Checked);
 				tbMatrixB.Text = RenteDor.HMatrix.MatrixTemplate(rB, cB,cbWithLF.Checked);
 			}
+			mC = null;
 			tbMatrixC.Text = "";
 		}
 
@@ -357,7 +358,7 @@ public partial class RenlelioSimpleCalc : Form
             {
                 StringList sl = new StringList(100);
                 sl.Add(mA.AsLaText);
-                sl.Add(mB.AsLaText);
+                if (mB != null) sl.Add(mB.AsLaText);
                 sl.Add(iM.AsLaText);
                 sl.Save("lm.txt");
             }

@@ -96,6 +96,7 @@ namespace SimpleCalc
 				tbHex.Text = string.Empty;
 				tbOkt.Text = string.Empty;
 				tbBin.Text = string.Empty;
+				this.mZahlenSystemeVal = 0;
 				this.BinAnzeige(0);
 			}
 			else
