@@ -111,6 +111,17 @@ namespace SimpleCalc.Tests
             Drag(MouseButtons.Right, 220, 155, 220, 155);
             Assert.Single(setter.Axons);
             Assert.Equal(2, Admin.Count);
+
+            // Out of Run, a new line from the active setter takes its state and fires its neuron.
+            Click(55, 105);
+            Assert.True(setter.Active);
+            Menu("runToolStripMenuItem");
+            Menu("neuronToolStripMenuItem");
+            Click(200, 300);
+            Drag(MouseButtons.Left, 75, 110, 204, 330);
+            var second = (NeuronKNN)Admin[2];
+            Assert.True(Assert.Single(second.Dendriten).Active);
+            Assert.True(second.Active);
         }
 
         [Fact]

@@ -97,6 +97,8 @@ namespace SimpleCalc.Tests
             double w2 = w1 * (P / 2) / P;
             using (var f = Open())
             {
+                // The whole picture shows.
+                Assert.Equal(new Size(P, P), f.ClientSize);
                 Drag(f, s, s, 2 * s, s + 7);
                 AssertRange(f, sx1, sy1, sx1 + w1, sy1 - w1);
                 Assert.Equal(w1, double.Parse(f.Text), 9);

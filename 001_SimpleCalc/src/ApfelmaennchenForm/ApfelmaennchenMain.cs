@@ -112,9 +112,8 @@ namespace ApfelmaennchenForm
         {
             InitializeComponent();
 
-            // The window size is set from the picture size, so the client area ends up smaller
-            // than the bitmap.
-            Size = new Size(Apfelmaennchen.PictureSize, Apfelmaennchen.PictureSize);
+            // The client area takes the picture's size, so the whole picture shows.
+            ClientSize = new Size(Apfelmaennchen.PictureSize, Apfelmaennchen.PictureSize);
         }
 
         private void SchwingForm_Load(object sender, EventArgs e)

@@ -207,6 +207,7 @@ namespace LorlaLia
                 if (obj is NeuronKNN && obj.HistState == HitStateKNN.dendrit)
                 {
                   obj.SetDendrit(mVerbindung, true);
+                  mVerbindung.Active = mSelected.Active;
                   skip = true;
                 }
                 else
