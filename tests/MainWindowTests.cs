@@ -380,7 +380,7 @@ namespace SimpleCalc.Tests
                 Assert.EndsWith("konnte nicht geöffnet werden!", (string)shown.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shown));
                 Assert.Equal(FormWindowState.Normal, mForm.WindowState);
 
-                // Once it can be started, it is opened (here it notes that it ran) and no message shows.
+                // Once it can be started, it is opened (here it notes that it ran).
                 System.Diagnostics.Process.Start("chmod", "+x " + manual).WaitForExit();
                 Menu("bedienerhandbuchToolStripMenuItem").PerformClick();
                 for (int i = 0; i < 100 && !File.Exists("opened"); i++) System.Threading.Thread.Sleep(50);
