@@ -15,6 +15,7 @@ namespace SimpleCalc.Tests
         [InlineData("2^3^2", 64)]
         [InlineData("10-4-3", 3)]
         [InlineData("-2^2", -4)]
+        [InlineData("-2^3", -8)]
         [InlineData("7 mod 3", 1)]
         [InlineData("3>2", 1)]
         [InlineData("1 and 0", 0)]
@@ -24,6 +25,8 @@ namespace SimpleCalc.Tests
         [InlineData("lg(1000)", 3)]
         [InlineData("2*pi", 2 * Math.PI)]
         [InlineData("sqrt(4)+sin(0)", 2)]
+        [InlineData("sin(pi/2)+sinh(0)", 1)]
+        [InlineData("ln(e)+lg(1)", 1)]
         [InlineData("abs(-3) and 2", 2)]
         [InlineData("cos(0)+ceiling(1.5)", 3)]
         public void OperatorsFunctionsAndConstants(string formula, double expected)
@@ -122,6 +125,7 @@ namespace SimpleCalc.Tests
         {
             Assert.Equal(2.35, Common.RoundAtPos(2.345, 2), 9);
             Assert.Equal(1200, Common.RoundAtPos(1234, -2), 9);
+            Assert.Equal(3, Common.RoundAtPos(2.5, 0), 9);
             Assert.Equal(253, new Common().ZweierKomplement(-3));
             Assert.Equal(5, new Common().ZweierKomplement(5));
         }

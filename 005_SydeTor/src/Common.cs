@@ -14,7 +14,7 @@ namespace SydeTor
         public static double RoundAtPos(double iVal, int iPos)
         {
             if (iPos == 0)
-                return iVal;
+                return System.Math.Floor(iVal + 0.5);
 
             double x = System.Math.Pow(10, iPos);
             double d = iVal * x;

@@ -359,12 +359,12 @@ namespace SydeTor {
          }
          /// <summary>
          /// Pow reads iA.Neg so that a leading minus is applied after the power. "-2^2" gives
-         /// -(2^2) = -4, not 4. iA.Value already carries the sign, but an even exponent removes it
-         /// and odd exponents keep it, so the outer minus only changes the result for even powers.
+         /// -(2^2) = -4, not 4, and "-2^3" gives -8. iA.Value already carries the sign, so it is
+         /// taken off before the power and put on again after it.
          /// </summary>
          public override double Operate(RenlelioObject iA, RenlelioObject iB) {
             if (iA.Neg)
-               return -Math.Pow(iA.Value, iB.Value);
+               return -Math.Pow(-iA.Value, iB.Value);
             else
                return Math.Pow(iA.Value, iB.Value);
          }
@@ -476,7 +476,7 @@ namespace SydeTor {
             set { }
          }
          public override RenlelioObject Copy() {
-            RenlelioObject r = new RenlelioValue(mValue);
+            RenlelioObject r = new RenlelioValue(mValue, Digits);
             SetCopyValues(r);
             return r;
          }
