@@ -26,6 +26,8 @@ namespace SimpleCalc.Tests
             Assert.Equal(7, stat.Range, 9);
             stat.Add(5);
             Assert.Equal(4.0, stat.Median, 9);
+            stat.Evaluate();
+            Assert.Equal(5, stat.Abweichungen.Sum());
         }
 
         [Fact]

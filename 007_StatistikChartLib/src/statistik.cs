@@ -78,10 +78,10 @@ namespace StatistikChartLib
         void SetAbweichungen()
         {
             int ix = -1;
+            for (int n = 0; n < mAbweichungen.Count; n++) mAbweichungen[n] = 0;
             foreach (double value in mValues)
             {
                 ix = GetAbwIX(value);
-                // Counts add up over repeated Evaluate calls, since the slots are never reset.
                 mAbweichungen[ix] = mAbweichungen[ix] + 1;
             }
 
