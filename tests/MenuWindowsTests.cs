@@ -79,6 +79,35 @@ namespace SimpleCalc.Tests
         }
 
         [Fact]
+        public void TetrisRefusesMovesIntoTheStackAndBelowTheFloor()
+        {
+            using (LantelixTetrisMain frm = new LantelixTetrisMain())
+            {
+                frm.Show();
+                Lantelix_Tetris game = (Lantelix_Tetris)Field(frm, "mTetris");
+                TetrominosT piece = new TetrominosT { Next = false };
+                game.GetType().GetField("mActiveT", Private).SetValue(game, piece);
+                for (int i = 0; i < 5; i++) Raise(frm, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                // A stacked block left of the piece's lower row: moving left is refused, nothing is fixed.
+                var stack = (System.Collections.Generic.List<Point>)Field(game, "mPlayedTopo");
+                stack.Add(new Point(2, 6));
+                Point[] before = Cells(piece);
+                Raise(frm, "OnKeyDown", new KeyEventArgs(Keys.Left));
+                Assert.Equal(before, Cells(piece));
+                Assert.Same(piece, Field(game, "mActiveT"));
+                Assert.Single(stack);
+
+                // On the floor row a turn that would take a cell below the field is refused.
+                for (int i = 0; i < 13; i++) Raise(frm, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal(Lantelix_Tetris.H - 1, piece.Bottom);
+                before = Cells(piece);
+                Raise(frm, "OnKeyDown", new KeyEventArgs(Keys.A));
+                Assert.Equal(before, Cells(piece));
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void TetrisDoubleClickEndsTheGameAndClosesTheWindow()
         {
             using (LantelixTetrisMain frm = new LantelixTetrisMain())

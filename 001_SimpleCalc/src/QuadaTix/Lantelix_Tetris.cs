@@ -102,6 +102,7 @@ namespace QuadaTix
                 iGr.FillRectangle(Brushes.Silver, PosToBlock(pt));
                 iGr.DrawRectangle(Pens.DarkGray, PosToBlock(pt));
             }
+            pen.Dispose();
         }
 
         void DrawCourt(Graphics iGr)
@@ -118,6 +119,7 @@ namespace QuadaTix
             {
                 iGr.DrawLine(pen, OFFSET.X, OFFSET.Y + i * BS, OFFSET.X + W * BS, OFFSET.Y + i * BS);
             }
+            pen.Dispose();
             iGr.DrawRectangle(Pens.DarkGray, OFFSET.X, OFFSET.Y, W * BS, H * BS);
             // Draws over the top border in black so the field looks open at the top.
             iGr.DrawLine(Pens.Black, OFFSET.X, OFFSET.Y, OFFSET.X + W * BS,OFFSET.Y);
@@ -132,9 +134,13 @@ namespace QuadaTix
             if (mNextT != null) mNextT.Draw(iGr);
             DrawTopo(iGr);
             Color countc= Color.Lime;
-            iGr.DrawString("[der-Renlelio] Count = " + mCount, new Font("Courier", 10), new SolidBrush(countc), OFFSET.X+1,OFFSET.Y+1);
-            iGr.DrawString("A,Y: drehen,Doppelklick: Ende", new Font("Courier", 10), new SolidBrush(countc), OFFSET.X + 1, OFFSET.Y + 20);
-            iGr.DrawString("Pfeiltatsten: bewegen", new Font("Courier", 10), new SolidBrush(countc), OFFSET.X + 1, OFFSET.Y + 40);
+            using (Font font = new Font("Courier", 10))
+            using (SolidBrush brush = new SolidBrush(countc))
+            {
+                iGr.DrawString("[der-Renlelio] Count = " + mCount, font, brush, OFFSET.X+1,OFFSET.Y+1);
+                iGr.DrawString("A,Y: drehen,Doppelklick: Ende", font, brush, OFFSET.X + 1, OFFSET.Y + 20);
+                iGr.DrawString("Pfeiltatsten: bewegen", font, brush, OFFSET.X + 1, OFFSET.Y + 40);
+            }
             // The active piece is drawn last so it stays on top of the stacked blocks.
             if (mActiveT != null) mActiveT.Draw(iGr);
         }
@@ -250,16 +256,22 @@ namespace QuadaTix
         }
 
         /// <summary>
-        /// Checks the proposed cells against the stack. If they overlap below the top rows, or the
-        /// piece has reached the floor, the piece is fixed. The caller still applies NewTopo
-        /// afterwards.
+        /// Checks the proposed cells against the stack. A sideways move or turn into the stack is
+        /// refused. If a move down overlaps below the top rows, or the piece has reached the floor,
+        /// the piece is fixed. The caller still applies NewTopo afterwards.
         /// </summary>
-        private bool  ControlMotion(TetrominosBase iTetromino)
+        private bool  ControlMotion(TetrominosBase iTetromino, bool iDown)
         {
             if (mGameOver) return false;
             // -1 means an overlap in rows 0..2 (game over), 1 means an overlap lower down, 0 means
             // no overlap.
             int i = Intersects(iTetromino.NewTopo);
+            if (i != 0 && !iDown)
+            {
+                // NewTopo goes back to the shown cells, which Rotate and the wall checks rely on.
+                Array.Copy(iTetromino.Topo, iTetromino.NewTopo, iTetromino.Topo.Length);
+                return false;
+            }
             if (i == -1)
             {
                 GameOver(); return false;
@@ -277,27 +289,27 @@ namespace QuadaTix
         {
             // SetNewTopo runs only when ControlMotion returns true. After a fix it runs on the
             // newly activated piece.
-            if(ControlMotion(mActiveT.RotateLeft())) mActiveT.SetNewTopo();
+            if(ControlMotion(mActiveT.RotateLeft(), false)) mActiveT.SetNewTopo();
         }
 
         public void RotateRight()
         {
-            if(ControlMotion(mActiveT.RotateRight()))  mActiveT.SetNewTopo();
+            if(ControlMotion(mActiveT.RotateRight(), false))  mActiveT.SetNewTopo();
         }
 
         public void MoveDown()
         {
-            if(ControlMotion(mActiveT.MoveDown())) mActiveT.SetNewTopo();
+            if(ControlMotion(mActiveT.MoveDown(), true)) mActiveT.SetNewTopo();
         }
 
         public void MoveRight()
         {
-            if(ControlMotion(mActiveT.MoveRight())) mActiveT.SetNewTopo();
+            if(ControlMotion(mActiveT.MoveRight(), false)) mActiveT.SetNewTopo();
         }
 
         public void MoveLeft()
         {
-            if(ControlMotion(mActiveT.MoveLeft()))  mActiveT.SetNewTopo();
+            if(ControlMotion(mActiveT.MoveLeft(), false))  mActiveT.SetNewTopo();
         }
 
         private int Intersects(Point[] iPts)

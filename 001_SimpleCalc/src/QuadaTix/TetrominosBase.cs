@@ -69,10 +69,10 @@ namespace QuadaTix
         {
             for (int i=0;i<mTopo.Length;i++)
             {
-                if (this.Next) iGr.DrawRectangle(new Pen(Color.White,2), Lantelix_Tetris.PosToBlock(mTopo[i]));
+                if (this.Next) using (Pen pen = new Pen(Color.White,2)) iGr.DrawRectangle(pen, Lantelix_Tetris.PosToBlock(mTopo[i]));
                 else
                 {
-                    iGr.FillRectangle(new SolidBrush(mColor), Lantelix_Tetris.PosToBlock(mTopo[i]));
+                    using (SolidBrush brush = new SolidBrush(mColor)) iGr.FillRectangle(brush, Lantelix_Tetris.PosToBlock(mTopo[i]));
                     iGr.DrawRectangle(Pens.White, Lantelix_Tetris.PosToBlock(mTopo[i]));
                 }
             }
@@ -157,12 +157,12 @@ namespace QuadaTix
 
         protected bool InBorder(Point iPt)
         {
-            return iPt.X >= 0 && iPt.X < Lantelix_Tetris.W;
+            return iPt.X >= 0 && iPt.X < Lantelix_Tetris.W && iPt.Y < Lantelix_Tetris.H;
         }
 
         /// <summary>
         /// Turns cells 0, 1 and 3 about cell 2 by a quarter turn. Nothing changes if any result
-        /// would leave the columns 0..W-1; rows are not checked.
+        /// would leave the columns 0..W-1 or go below the floor row.
         /// </summary>
         protected virtual void Rotate()
         {
