@@ -235,6 +235,9 @@ namespace SimpleCalc.Tests
                 Key(colsB, Keys.Return);
                 Assert.Equal("[[,,],[,,]]", Find<TextBox>(f, "tbMatrixA").Text);
                 Assert.Equal("[[],[],[]]", Find<TextBox>(f, "tbMatrixB").Text);
+                // With A's box emptied there is no matrix A: the text is reported as wrong.
+                Find<TextBox>(f, "tbMatrixA").Text = "";
+                Assert.Throws<RenteDor.EHMatrixParseEx>(() => Click(f, "btnTransp"));
 
                 // A result from before does not come back with the new random values.
                 Find<TextBox>(f, "tbMatrixA").Text = "[[1]]";

@@ -162,8 +162,9 @@ public partial class RenlelioSimpleCalc : Form
                     lWert = p1.Evaluate(lWert);
                 }
             }
-            catch
+            catch (Exception exh)
             {
+                MessageBox.Show(exh.Message);
             }
 		}
 
@@ -211,8 +212,9 @@ public partial class RenlelioSimpleCalc : Form
 
                 }
             }
-            catch
+            catch (Exception exh)
             {
+                MessageBox.Show(exh.Message);
             }
 		}
 
@@ -343,6 +345,8 @@ public partial class RenlelioSimpleCalc : Form
 			if (tbMatrixA.Text != "") mA = RenteDor.HMatrix.Parse(tbMatrixA.Text);
 			if (tbMatrixB.Text != "") mB = RenteDor.HMatrix.Parse(tbMatrixB.Text);
 			if (tbScale.Text != "") mScale = Convert.ToDouble(tbScale.Text);
+			// A box left empty after new templates gives no matrix to work with.
+			if (mA == null) throw new RenteDor.EHMatrixParseEx();
 
 		}
 
