@@ -31,8 +31,9 @@ namespace SimpleCalc
 				}
 				this.mNullstellen.OwnShow(this, koordinateSystem1);
 			}
-			catch
+			catch (Exception exh)
 			{
+				MessageBox.Show(exh.Message);
 			}
 		}
 

@@ -85,8 +85,9 @@ namespace SimpleCalc
 					sw.Close();
 				}
 			}
-			catch
+			catch (Exception exh)
 			{
+				MessageBox.Show(exh.Message);
 			}
 		}
 

@@ -109,8 +109,8 @@ namespace SimpleCalc
 					if (sender != null) this.mZahlenSystemeVal = Convert.ToInt64(tb.Text, converBase);
 					// The cast keeps the low 32 bits, and BinAnzeige uses only the low 16 of them.
 					this.BinAnzeige((int)this.mZahlenSystemeVal);
-					// Only values below 256 are mirrored as a single character.
-					if (this.mZahlenSystemeVal < 256) tbASCII.Text = Convert.ToChar((byte)this.mZahlenSystemeVal).ToString();
+					// Only values from 0 to 255 are mirrored as a single character.
+					if (this.mZahlenSystemeVal >= 0 && this.mZahlenSystemeVal < 256) tbASCII.Text = Convert.ToChar((byte)this.mZahlenSystemeVal).ToString();
 					tbDecimal.Text = this.mZahlenSystemeVal.ToString();
 					tbHex.Text = string.Format("{0:x}", this.mZahlenSystemeVal);
 					tbBin.Text = this.IntToBinStr(this.mZahlenSystemeVal);

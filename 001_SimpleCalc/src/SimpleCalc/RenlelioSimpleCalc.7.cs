@@ -113,6 +113,7 @@ namespace SimpleCalc
 		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.nullstellenToolStripMenuItem.Enabled = TabControlMain.SelectedIndex == 1;
+			this.tastaturToolStripMenuItem.Enabled = TabControlMain.SelectedIndex == 0;
 			// A maximized window is not resized or moved.
 			if (WindowState == FormWindowState.Maximized) return;
 
@@ -138,7 +139,6 @@ namespace SimpleCalc
 					this.Top -= 100;
 				this.Height += 200;
 			}
-			this.tastaturToolStripMenuItem.Enabled = TabControlMain.SelectedIndex == 0;
 		}
 
         private void cbIntegralFkt_CheckedChanged(object sender, EventArgs e)

@@ -227,8 +227,8 @@ namespace SimpleCalc
 			{
 				// With the variable window closed, a hold between MarkDur and AnsDur ms selects
 				// the input, and a hold of AnsDur ms or longer copies the last result into the
-				// input.
-				if (!this.mVarForm.Open)
+				// input. A failed evaluation has cleared mDown, so its input stays.
+				if (!this.mVarForm.Open && this.mDown != DateTime.MinValue)
 				if ((DateTime.Now - mDown).TotalMilliseconds < Properties.Settings.Default.AnsDur && (DateTime.Now - mDown).TotalMilliseconds > Properties.Settings.Default.MarkDur)
 					tbParser.SelectAll();
 				else if((DateTime.Now - mDown).TotalMilliseconds >= Properties.Settings.Default.AnsDur)
