@@ -143,9 +143,7 @@ namespace ApfelmaennchenForm
             }
             else
             {
-                // Form position plus client offset gives a screen point; this ignores the title
-                // bar and border, so the menu can appear slightly off the cursor.
-                Point newPos = new Point(Left + e.X, Top + e.Y);
+                Point newPos = PointToScreen(new Point(e.X, e.Y));
                 contextMenuStrip1.Show(newPos);
             }
         }

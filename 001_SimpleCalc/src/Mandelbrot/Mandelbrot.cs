@@ -304,6 +304,8 @@ namespace Mandelbrot
         {
             if (mWorking) return;
 
+            // Set before the worker starts, so a second call cannot start another one.
+            mWorking = true;
             mGr = iGr;
             Thread t = new Thread(new ThreadStart(Draw));
             t.Start();
@@ -325,8 +327,11 @@ namespace Mandelbrot
             if (!mWorking || iTime)
             {
                 DrawImage(iGr);
-                iGr.DrawString("[derRenlelio] " + mDuration.ToString("0.00") + " ms", new Font("Arial", 10), Brushes.Black, 3, 3);
-                iGr.DrawString("[derRenlelio] " + mDuration.ToString("0.00") + " ms", new Font("Arial", 10), Brushes.Silver, 2, 2);
+                using (Font font = new Font("Arial", 10))
+                {
+                    iGr.DrawString("[derRenlelio] " + mDuration.ToString("0.00") + " ms", font, Brushes.Black, 3, 3);
+                    iGr.DrawString("[derRenlelio] " + mDuration.ToString("0.00") + " ms", font, Brushes.Silver, 2, 2);
+                }
             }
         }
         public void SavePicture()
@@ -340,7 +345,10 @@ namespace Mandelbrot
                 iFileName += ".png";
                 mBmp.Save(iFileName, System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch{}
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
         public void Save()
         {
@@ -376,8 +384,10 @@ namespace Mandelbrot
                 // At least one start/end pair is needed; otherwise the default view is kept.
                 if (mHistory.Count > 1)
                 {
-                    Start = new Punkt(mHistory.First);
+                    // Both are read before either is set, so a bad entry leaves the view as it was.
+                    Punkt start = new Punkt(mHistory.First);
                     End = new Punkt(mHistory.BeforeFirst);
+                    Start = start;
                 }
             }
             catch { }
