@@ -143,6 +143,7 @@ namespace LorlaLia
         Rechteck lR = new Rechteck(Box.Left, Box.Top + lPos - lStep, mStep.X, lStep * 2);
         if (lR.Bottom > Box.Bottom) lR.Height -= lR.Bottom - Box.Bottom;
         iGr.FillRectangle(lBrush, lR.Rect);
+        lBrush.Dispose();
         iGr.DrawRectangle(Pens.Black, lR.Rect);
 
       }
@@ -154,18 +155,21 @@ namespace LorlaLia
 
     private void DrawPhi(Graphics iGr)
     {
-      Font lfont = new Font("Arial", 10, FontStyle.Bold);
-      iGr.FillRectangle(Brushes.Gold, PhiPlusRect);
-      iGr.FillRectangle(Brushes.Gold, PhiMinusRect);
-      iGr.FillRectangle(Brushes.Black, PhiValueRect);
+      using (Font lfont = new Font("Arial", 10, FontStyle.Bold))
+      using (StringFormat lFormat = OwnStrFormat)
+      {
+        iGr.FillRectangle(Brushes.Gold, PhiPlusRect);
+        iGr.FillRectangle(Brushes.Gold, PhiMinusRect);
+        iGr.FillRectangle(Brushes.Black, PhiValueRect);
 
-      iGr.DrawString("+", lfont, Brushes.Black, this.PhiPlusRect, OwnStrFormat);
-      iGr.DrawString(Phi.ToString(), lfont, Brushes.Yellow, this.PhiValueRect, OwnStrFormat);
-      iGr.DrawString("-", lfont, Brushes.Black, this.PhiMinusRect, OwnStrFormat);
+        iGr.DrawString("+", lfont, Brushes.Black, this.PhiPlusRect, lFormat);
+        iGr.DrawString(Phi.ToString(), lfont, Brushes.Yellow, this.PhiValueRect, lFormat);
+        iGr.DrawString("-", lfont, Brushes.Black, this.PhiMinusRect, lFormat);
 
-      iGr.DrawRectangle(Pens.Black, PhiValueRect);
-      iGr.DrawRectangle(Pens.Black, PhiPlusRect);
-      iGr.DrawRectangle(Pens.Black, PhiMinusRect);
+        iGr.DrawRectangle(Pens.Black, PhiValueRect);
+        iGr.DrawRectangle(Pens.Black, PhiPlusRect);
+        iGr.DrawRectangle(Pens.Black, PhiMinusRect);
+      }
     }
     private void DrawErrorState(Graphics iGr)
     {
@@ -174,8 +178,10 @@ namespace LorlaLia
         iGr.DrawLine(Pens.Cyan, this.Box.Left, this.Box.Top, this.Box.Right, this.Box.Bottom);
         iGr.DrawLine(Pens.Cyan, this.Box.Right, this.Box.Top, this.Box.Left, this.Box.Bottom);
         Rectangle lR = this.Box.Rect;
-        iGr.DrawString(mErrorText, new Font("Arial", 9, FontStyle.Bold),
-          Brushes.Blue, lR, OwnStrFormat);
+        using (Font lFont = new Font("Arial", 9, FontStyle.Bold))
+        using (StringFormat lFormat = OwnStrFormat)
+          iGr.DrawString(mErrorText, lFont,
+            Brushes.Blue, lR, lFormat);
       }
     }
     void DrawBody(Graphics iGr)
