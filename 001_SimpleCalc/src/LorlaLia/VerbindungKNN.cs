@@ -222,9 +222,9 @@ namespace LorlaLia
           Punkte.Add(mStart.Y);
           Punkte.Add(mStart.X + x);
           Punkte.Add(iEnd.Y);
-          Punkte.Add(mStart.X + 2 * x - 3 );
+          Punkte.Add(iEnd.X - 3 );
           Punkte.Add(iEnd.Y);
-          Punkte.Add(mStart.X + 2 * x);
+          Punkte.Add(iEnd.X);
 
         }
       }
