@@ -296,7 +296,10 @@ namespace LorlaLia
       byte h = 240;
       Color aColor = Color.FromArgb(h, h, h); ;
       // A light grey watermark drawn first, behind every object; it needs mOwner to be set.
-      iGr.DrawString("BETA!", new Font("Arial", 74, FontStyle.Regular), new SolidBrush(aColor), mOwner.ClientRectangle, aStringFormat);
+      using (Font aFont = new Font("Arial", 74, FontStyle.Regular))
+      using (SolidBrush aBrush = new SolidBrush(aColor))
+        iGr.DrawString("BETA!", aFont, aBrush, mOwner.ClientRectangle, aStringFormat);
+      aStringFormat.Dispose();
 
       foreach (BaseObjectKNN obj in this)
         obj.Draw(iGr);
@@ -306,6 +309,7 @@ namespace LorlaLia
         Pen aP = new Pen(Color.Blue, 2);
         aP.DashStyle = DashStyle.Dash;
         iGr.DrawLine(aP, mLinePt.X, mLinePt.Y, mOldMouseMove.X, mOldMouseMove.Y);
+        aP.Dispose();
       }
     }
 
@@ -358,11 +362,12 @@ namespace LorlaLia
       if (File.Exists(iFileName))
       {
         XmlSerializer s = new XmlSerializer(typeof(AdminKNN));
-        XmlTextReader aXR = new XmlTextReader(iFileName);
-        // No resolver, so external entities and DTDs in the file are not fetched.
-        aXR.XmlResolver = null;
-        aA = (AdminKNN)s.Deserialize(aXR);
-        aXR.Close();
+        using (XmlTextReader aXR = new XmlTextReader(iFileName))
+        {
+          // No resolver, so external entities and DTDs in the file are not fetched.
+          aXR.XmlResolver = null;
+          aA = (AdminKNN)s.Deserialize(aXR);
+        }
       }
       // Runs even when the file is missing, giving an empty editor with its owner set.
       aA.SetOwner(iOwner);

@@ -261,6 +261,7 @@ namespace LorlaLia
         iGr.DrawLine(lPen, lBeginPt, lEndPt);
         lBeginPt = lEndPt;
       }
+      lPen.Dispose();
     }
   }//VerbindungKNN
 
