@@ -109,8 +109,10 @@ namespace SpaceInvaders
         dt[2] = new Point(myRect.Right, Unten);
       }
 
-      iGr.FillPolygon(new SolidBrush(myCol), dt);
-      iGr.DrawPolygon(new Pen(Color.DarkGray, 3.0f), dt);
+      using (SolidBrush aBrush = new SolidBrush(myCol))
+        iGr.FillPolygon(aBrush, dt);
+      using (Pen aPen = new Pen(Color.DarkGray, 3.0f))
+        iGr.DrawPolygon(aPen, dt);
     }
 
     public bool IstGetroffen(int mcX, int mcY)
@@ -275,8 +277,10 @@ namespace SpaceInvaders
 
     private void DrawScore(Graphics iGr)
     {
-      iGr.DrawString((myScore-1).ToString(), new Font("courier", 30.0f), Brushes.DarkGray, 10, 10);
-      iGr.DrawString("(c) by [derRenlelio]", new Font("courier", 12.0f), Brushes.DarkGray, 10, 60 );
+      using (Font aFont = new Font("courier", 30.0f))
+        iGr.DrawString((myScore-1).ToString(), aFont, Brushes.DarkGray, 10, 10);
+      using (Font aFont = new Font("courier", 12.0f))
+        iGr.DrawString("(c) by [derRenlelio]", aFont, Brushes.DarkGray, 10, 60 );
     }
 
     public void Draw(Graphics iGr)
