@@ -179,6 +179,7 @@ namespace Schwing
 				lColNum = (int)(lDouble *l);
                 iGr.DrawLine(mPens[lColNum], Schweif[l - 1].X, Schweif[l - 1].Y, Schweif[l].X, Schweif[l].Y);
             }
+            lPen.Dispose();
         }
 
         private void DrawSchwing(Graphics iGr)
@@ -193,8 +194,10 @@ namespace Schwing
                                                             new Point(mxRec.Left + mxRec.Width, mxRec.Top + mxRec.Height),
                                                             Color.Yellow, Color.Black);
             iGr.FillEllipse(lB, mxRec);
+            lB.Dispose();
             // Draws the red string from the mouse position to the ball.
-            iGr.DrawLine(new Pen(Color.Red, 4), mMM.X, mMM.Y, (int)x, (int)y);
+            using (Pen lPen = new Pen(Color.Red, 4))
+                iGr.DrawLine(lPen, mMM.X, mMM.Y, (int)x, (int)y);
 			}
         }
 
@@ -206,6 +209,7 @@ namespace Schwing
                                                                 new Point(lR.Left + lR.Width, lR.Top + lR.Height),
                                                                 Color.White, Color.Black);
                 iGr.FillEllipse(lB, lR);
+                lB.Dispose();
             }
         }
 
@@ -295,15 +299,21 @@ namespace Schwing
             DrawSchwing(iGr);
             int lVal = TARGET_SIZE;
             SolidBrush lB = new SolidBrush(Color.FromArgb(255, lVal, lVal, lVal));
-            iGr.DrawString("Doppelklick oder Enter: Konfiuration  -  Rechter Mausklick: Bild speichern",
-                            new Font("arial", 10), Brushes.YellowGreen, 10, 10);
-            iGr.DrawString("Score: " + this.mCount, new Font("arial", 20, FontStyle.Bold), Brushes.Silver, 10, 30);
+            using (Font lFont = new Font("arial", 10))
+                iGr.DrawString("Doppelklick oder Enter: Konfiuration  -  Rechter Mausklick: Bild speichern",
+                                lFont, Brushes.YellowGreen, 10, 10);
+            using (Font lFont = new Font("arial", 20, FontStyle.Bold))
+                iGr.DrawString("Score: " + this.mCount, lFont, Brushes.Silver, 10, 30);
             // Draws the same text twice, offset by 5 pixels in a darker grey, to make a drop
             // shadow.
-            iGr.DrawString("(c)2016 by [Max Muster]", new Font("arial", 16, FontStyle.Bold), lB, 15, 65);
+            using (Font lFont = new Font("arial", 16, FontStyle.Bold))
+                iGr.DrawString("(c)2016 by [Max Muster]", lFont, lB, 15, 65);
             lVal = 100;
+            lB.Dispose();
             lB = new SolidBrush(Color.FromArgb(255, lVal, lVal, lVal));
-            iGr.DrawString("(c)2016 by [Max Muster]", new Font("arial", 16, FontStyle.Bold), lB, 10, 60);
+            using (Font lFont = new Font("arial", 16, FontStyle.Bold))
+                iGr.DrawString("(c)2016 by [Max Muster]", lFont, lB, 10, 60);
+            lB.Dispose();
         }			
 
         private void SchwingForm_Paint(object sender, PaintEventArgs e)
@@ -336,13 +346,13 @@ namespace Schwing
                 string lFile = System.IO.Path.Combine(lPath, lPicName);
                 // A right click saves the current frame as Bild.png in the application folder,
                 // overwriting any earlier file.
-                Bitmap lBmp = new Bitmap(this.ClientRectangle.Width,this.ClientRectangle.Height);
-                Graphics g = Graphics.FromImage(lBmp);
-                g.Clear(Color.Black);
-                this.DrawAll(g);
-                lBmp.Save(lFile,ImageFormat.Png);
-                g.Dispose();
-                lBmp.Dispose();
+                using (Bitmap lBmp = new Bitmap(this.ClientRectangle.Width,this.ClientRectangle.Height))
+                using (Graphics g = Graphics.FromImage(lBmp))
+                {
+                    g.Clear(Color.Black);
+                    this.DrawAll(g);
+                    lBmp.Save(lFile,ImageFormat.Png);
+                }
             }
 		}
 
