@@ -697,6 +697,8 @@ namespace SimpleCalc
             {
                 if (mAsyncRes2 == iAsyncRes) MessageBox.Show("eaqual");
                 MessageBox.Show("Ready" + mAsyncRes2.AsyncWaitHandle.Handle.ToString()+((XXX)mAsyncRes2.AsyncState).Inte);
+                a.EndInvoke(iAsyncRes);
+                iAsyncRes.AsyncWaitHandle.Close();
 
             };
             XXX myState = new XXX();
