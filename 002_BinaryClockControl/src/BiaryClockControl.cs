@@ -92,9 +92,10 @@ namespace BinaryClockControl
             {
                 var lBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(lDrawRect.Left - 1, lDrawRect.Top - 1), new Point(lDrawRect.Left + lDrawRect.Width, lDrawRect.Top + lDrawRect.Height), lColor, Color.Black);
                 iGr.FillRectangle(lBrush, lDrawRect);
+                lBrush.Dispose();
             }
             else
-                iGr.DrawRectangle(new Pen(lColor), lDrawRect);
+                using (var lPen = new Pen(lColor)) iGr.DrawRectangle(lPen, lDrawRect);
         }
         private int PowInt(double iBase, double iExp)
         {
