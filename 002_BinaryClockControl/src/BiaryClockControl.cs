@@ -16,7 +16,7 @@ namespace BinaryClockControl
         private int mRim = 2;
         private Point mStep = Point.Empty;
         /// <summary>
-        /// MinValue makes the first tick always pass the one-second check.
+        /// MinValue makes the first tick always pass the whole-second check.
         /// </summary>
         private DateTime mLastTime = DateTime.MinValue;
 
@@ -134,9 +134,9 @@ namespace BinaryClockControl
         {
             DateTime lCurrentTime=DateTime.Now;
             // The timer interval is left at the default, so ticks can arrive more often than once
-            // a second; this check limits redraws and OnRefreshTime calls to at most one per
-            // second.
-            if (((TimeSpan)(lCurrentTime - mLastTime)).TotalSeconds >= 1)
+            // a second; this check limits redraws and OnRefreshTime calls to one per change of the
+            // whole second, so no displayed second is skipped.
+            if (lCurrentTime.Ticks / TimeSpan.TicksPerSecond != mLastTime.Ticks / TimeSpan.TicksPerSecond)
             {
                 mLastTime = lCurrentTime;
                 // OnRefreshTime is a public field, not an event, so any caller can replace or
