@@ -153,6 +153,8 @@ namespace AlsaTor
 
         private void SetPenAndBrusch()
         {
+            mBrush?.Dispose();
+            mPen?.Dispose();
             mBrush = new SolidBrush(mBrushColor);
             mPen = new Pen(mLineColor, mLineWidth);
             mPen.DashStyle = mLineStyle;
@@ -443,7 +445,7 @@ namespace AlsaTor
                 // When the pie is filled, the whole ellipse is first painted in ForeColor so the
                 // part outside the slice is visible. The slice is then drawn on top in the brush
                 // colour.
-                iGr.FillEllipse(new SolidBrush(ForeColor), mBox);
+                using (var lBrush = new SolidBrush(ForeColor)) iGr.FillEllipse(lBrush, mBox);
                 iGr.DrawEllipse(mPen, mBox);
             }
             // The slice is always filled, whatever Filled is set to. Angles are in degrees,
