@@ -71,11 +71,13 @@ namespace KoordSystem
         /// </summary>
         public void CreatePens(Color iColor)
         {
+            Pen.Dispose();
             Pen = new Pen(iColor);
+            PenDot.Dispose();
             PenDot = new Pen(iColor);
             // The dot style set here is lost at once, because the pen is replaced by a new one
             // styled Dash on the next line.
-            PenDash.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot; PenDash = new Pen(iColor);
+            PenDash.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot; PenDash.Dispose(); PenDash = new Pen(iColor);
             PenDash.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
         }
 
@@ -177,7 +179,7 @@ namespace KoordSystem
                     lPx++;
                 }
             }
-            iGr.DrawString("[derRenlelio]", new Font("Arial", 10), new SolidBrush(Color.Silver), Owner.Width-56, Owner.Height-20);
+            using (Font lFont = new Font("Arial", 10)) iGr.DrawString("[derRenlelio]", lFont, Brushes.Silver, Owner.Width-56, Owner.Height-20);
         }
     }
 }
