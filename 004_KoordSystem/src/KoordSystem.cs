@@ -121,7 +121,7 @@ namespace KoordSystem
             // The centre is taken from the control position and size at construction time and is
             // not updated by later resizing.
             Center = new Punkt(this.Left + this.Width / 2, this.Top + this.Height / 2);
-            this.OnPaint(new PaintEventArgs(this.CreateGraphics(), new Rectangle(0, 0, 1000, 1000)));
+            using (Graphics lGr = this.CreateGraphics()) this.OnPaint(new PaintEventArgs(lGr, new Rectangle(0, 0, 1000, 1000)));
         }
 
 
@@ -130,7 +130,7 @@ namespace KoordSystem
         /// </summary>
         public void DrawAndCalcZeroPositions()
         {
-            Draw(this.CreateGraphics(), true);
+            using (Graphics lGr = this.CreateGraphics()) Draw(lGr, true);
         }
 
         /// <summary>
@@ -176,6 +176,8 @@ namespace KoordSystem
                 ly = this.Height - (int)(Math.Abs(YRange.Min / YRange.Width) * this.Height);
                 iGr.DrawLine(lPen, 0, ly, this.Width, ly);
             }
+            lPen.Dispose();
+            lAC.Dispose();
             int lIx = -1;
             foreach (Graph lGraph in Graphen)
             {
@@ -304,6 +306,7 @@ namespace KoordSystem
             Bitmap lB = new Bitmap(Width, Height);
             
             Graphics gr = this.CreateGraphics();
+            gr.Dispose();
             gr = Graphics.FromImage(lB);
 
             Draw(gr,true);
@@ -316,6 +319,10 @@ namespace KoordSystem
             // speichern als  png
             string lFileName = Path.Combine("Graphen", "Graph" + System.DateTime.Now.ToString("yyMMdd_")+((int)System.DateTime.Now.TimeOfDay.TotalSeconds).ToString() + ".png");
             lB.Save(lFileName, System.Drawing.Imaging.ImageFormat.Png);
+            gr.Dispose();
+            p.Dispose();
+            bs.Dispose();
+            lB.Dispose();
         }
     }
 
