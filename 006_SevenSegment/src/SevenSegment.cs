@@ -104,10 +104,10 @@ namespace SevenSegment
             // half the width keeps the outline inside the control.
             OffsetToPoints(pts, (int)(LineWidth / 2.0), (int)(LineWidth / 2.0));
 
-            iGr.FillPolygon(iOn ? new SolidBrush(ColorOn) : new SolidBrush(ColorOff), pts);
+            using (Brush _br = iOn ? new SolidBrush(ColorOn) : new SolidBrush(ColorOff)) iGr.FillPolygon(_br, pts);
             // The outline in the background colour eats into each segment, which leaves the gap
             // set by LineWidth.
-            iGr.DrawLines(new Pen(mOwner.BackColor, LineWidth), pts);
+            using (Pen _pen = new Pen(mOwner.BackColor, LineWidth)) iGr.DrawLines(_pen, pts);
         }
         /// <summary>
         ///     Gets the number or sets the number for the segment.
@@ -227,6 +227,7 @@ namespace SevenSegment
             Brush _pt = (State & 0x80) > 0 ? new SolidBrush(ColorOn) : new SolidBrush(ColorOff);
             // The point fills cell (7,13), one cell square, at the lower right of the grid.
             iGr.FillEllipse(_pt, 7 * mRaster.X, 13 * mRaster.Y, (int)(1.0 * mRaster.X), (int)(1 * mRaster.Y));
+            _pt.Dispose();
 
         }
     }
