@@ -121,15 +121,16 @@ namespace StatistikChartLib
                 // With more values than pixels the step can round to zero; one pixel keeps each
                 // bar visible.
                 if (width < 1) width = 1;
-                iGr.FillRectangle(new SolidBrush(FillColor), oldX, actualY, width, height);
-                iGr.DrawRectangle(new Pen(LineColor), oldX, actualY, width, height - 1);
+                using (Brush lBarBrush = new SolidBrush(FillColor)) iGr.FillRectangle(lBarBrush, oldX, actualY, width, height);
+                using (Pen lBarPen = new Pen(LineColor)) iGr.DrawRectangle(lBarPen, oldX, actualY, width, height - 1);
                 oldX = x;
             }
             if (KindOgraph == KindOfGraph.Folge)
             {
-                iGr.DrawString("Letzter Wert: " + mValues[mValues.Count - 1], new Font("Arial", 8), Brushes.Black, 1, 1);
+                using (Font lFont = new Font("Arial", 8)) iGr.DrawString("Letzter Wert: " + mValues[mValues.Count - 1], lFont, Brushes.Black, 1, 1);
                 var lPen = new Pen(Color.Red, 1);
                 iGr.DrawLine(lPen, 0, nullY - 1, Width, nullY - 1);
+                lPen.Dispose();
             }
             else if (KindOgraph == KindOfGraph.Statistic)
             {
@@ -138,10 +139,11 @@ namespace StatistikChartLib
                 var mid = Round(Width / (double)2);
                 var lPen = new Pen(Color.Red, 2) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dot };
                 iGr.DrawLine(lPen, mid, 0, mid, Height);
-                iGr.DrawString("Max Anzahl: " + mMax, new Font("Arial", 8), Brushes.Gray, 1, 1);
+                lPen.Dispose();
+                using (Font lFont = new Font("Arial", 8)) iGr.DrawString("Max Anzahl: " + mMax, lFont, Brushes.Gray, 1, 1);
             }
             
-            iGr.DrawString("[derRenlelio]", new Font("Arial", 8), new SolidBrush(Color.Red), Width - 48, Height - 16);
+            using (Font lFont = new Font("Arial", 8)) iGr.DrawString("[derRenlelio]", lFont, Brushes.Red, Width - 48, Height - 16);
         }
 
         void SetFakt()
