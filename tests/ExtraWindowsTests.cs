@@ -86,6 +86,8 @@ namespace SimpleCalc.Tests
             using (var bc = new BinaryClock())
             {
                 var clock = (BiaryClockControl)bc.Controls["biaryClockControl1"];
+                // Both ticks fall in the first half of one second.
+                while (DateTime.Now.Millisecond > 500) System.Threading.Thread.Sleep(10);
                 Tick(clock);
                 bc.Text = "unchanged";
                 Tick(clock);
