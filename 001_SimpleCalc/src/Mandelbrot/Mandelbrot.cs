@@ -259,12 +259,11 @@ namespace Mandelbrot
         }
 
         /// <summary>
-        /// Runs on a worker thread; Working stays true until the finally block, which blocks new
-        /// draws and mouse zooms.
+        /// Runs on a worker thread that Draw(Graphics) starts with Working already set; Working
+        /// stays true until the finally block, which blocks new draws and mouse zooms.
         /// </summary>
         void Draw()
         {
-            mWorking = true;
             try
             {
                 // Example: 255 / 19 + 1 = 14, so the partial image is shown about every 14
